@@ -1,0 +1,24 @@
+namespace NominaTotal.Annotations
+{
+    /// <summary>
+    /// Representa una interfaz para el registro en la aplicación Nómina Total.
+    /// </summary>
+    internal interface RegCodeAnnotation
+    {
+        /// <summary>
+        /// Minimiza la ventana del registro.
+        /// </summary>
+        /// <param name="e">Indica si se debe minimizar la ventana (true) o no (false).</param>
+        void MinimizeForm(bool e);
+
+        /// <summary>
+        /// Restaura la ventana del registro.
+        /// </summary>
+        void RestoreForm();
+
+        /// <summary>
+        /// Cierra la ventana del registro.
+        /// </summary>
+        void CloseForm();
+    }
+}

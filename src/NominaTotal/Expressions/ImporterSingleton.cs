@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+
+namespace NominaTotal.Expressions
+{
+    /// <summary>
+    /// Representa una interfaz para un singleton de importador de formularios y controles.
+    /// </summary>
+    internal interface ImporterSingleton
+    {
+        /// <summary>
+        /// Obtiene la página de la cinta asociada a este singleton.
+        /// </summary>
+        /// <returns>La página de la cinta asociada a este singleton.</returns>
+        RibbonPage PostSerializer();
+
+        /// <summary>
+        /// Obtiene el control asociado a este singleton.
+        /// </summary>
+        /// <returns>El control asociado a este singleton.</returns>
+        Control PopSerializer();
+
+        /// <summary>
+        /// Declared with no parameters or result, so implementers act only on their own state.
+        /// </summary>
+        void AddSerializer();
+    }
+}

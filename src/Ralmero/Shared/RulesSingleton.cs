@@ -1,0 +1,68 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using NominaTotal.Mocks;
+using NominaTotal.Models;
+using NominaTotal.Expressions;
+using NominaTotal.Identifiers;
+using Ralmero.Listeners;
+using Ralmero.Instances;
+using DevExpress.XtraBars;
+using DevExpress.LookAndFeel;
+
+namespace Ralmero.Shared
+{
+    internal sealed class RulesSingleton : States.ProductDescriptor
+    {
+        internal override BarItem ComputeSerializer() { return null; }
+
+        internal override Icon AwakeSerializer() { return null; }
+
+        internal override void CountSerializer(Form e) { }
+
+        internal override void ChangeSerializer(Form e) { }
+
+        /// <summary>
+        /// ChangeCode runs first, so the stored skin and splash state are updated before the
+        /// comparison. The comparison ignores case under the current culture.
+        /// </summary>
+        internal override void InsertSerializer(string e)
+        {
+            PublisherListener.TestCode().ChangeCode();
+            if (!DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.TestCode().MapCode().SkinName, StringComparison.CurrentCultureIgnoreCase)) RestartExceptionMock.StartSingleton(UpdateUnit.UserSkinChanged, "Es necesario reiniciar la aplicación para aplicar el cambio de tema visual.");
+        }
+
+        internal override void TestSerializer(BarItem e, ByteStreamWriterState f) { }
+
+        internal override void FindSerializer(Form e) { }
+
+        /// <summary>
+        /// The default value is the enum's zero member.
+        /// </summary>
+        internal override BarItemVisibility ResolveSerializer() => default;
+
+        internal override void GetSerializer() { }
+
+        /// <summary>
+        /// The text comes from PopSetter and is not cached here.
+        /// </summary>
+        internal override string PatchSerializer()
+        {
+            return DispatcherService.PopSetter(2602);
+        }
+
+        public RulesSingleton() { }
+
+        internal static bool DisablePrototype() => true;
+
+        internal static bool RegisterPrototype() => true;
+
+        /// <summary>
+        /// Only CollectSetter runs here; this class does not initialise ComposerService.
+        /// </summary>
+        static RulesSingleton()
+        {
+            DispatcherService.CollectSetter();
+        }
+    }
+}
