@@ -11,9 +11,6 @@ namespace NominaTotal.Expressions
     using Ralmero.Importers;
     using Ralmero.Licensing;
     using Ralmero.Listeners;
-    using Ralmero.Schemas;
-    using Mappers;
-    using Parsers;
     using Tasks;
 
 

@@ -1,3 +1,7 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DorraTix.Common;
 using NominaTotal.Models;
 using NominaTotal.Tasks;
@@ -6,16 +10,57 @@ namespace NominaTotal.Expressions
 {
 
     /// <summary>
-    /// Interfaz para FactoryMethod.
+    /// Formulario para FactoryMethod: shows a payroll receipt.
     /// </summary>
-    internal interface FactoryMethodExpression : CustomerImporterTask, IInternetConexion
+    internal class FactoryMethodExpression : XtraForm, CustomerImporterTask, IInternetConexion
     {
+        internal FactoryMethodExpression()
+        {
+            Name = nameof(FactoryMethodExpression);
+        }
+
         /// <summary>
         /// After gets no model, so anything it needs from Before's argument must be kept by the
         /// implementer.
         /// </summary>
-        void Before(DecoratorExpressionModel e);
+        public void Before(DecoratorExpressionModel e) { }
 
-        void After();
+        public void After() { }
+
+        public bool CanShowTryIconMenu { get; set; }
+
+        public BarButtonItem WebSiteButton() => null;
+
+        public Form GetMainForm() => this;
+
+        public void ConfigurateInternetConexion(bool enabled, bool showErrors) { }
+
+        /// <summary>
+        /// Hands on the window of a document the user accepted.
+        /// </summary>
+        internal event EventHandler<IWin32Window> ValidateDocument;
+
+        /// <summary>
+        /// The XML text of the receipt the form shows.
+        /// </summary>
+        internal string Receipt { get; private set; }
+
+        internal UserData User { get; private set; }
+
+        internal void PlayStartDate(int employeeId, string cadenaOriginal, string receiver, bool xsmTest, string xml, DescarteTipo tipo, string reference, int tipoXml)
+        {
+            Receipt = xml;
+            Text = string.Format("{0} - {1}", receiver, employeeId);
+        }
+
+        internal void WaitDate(UserData user, bool first, bool certificate, bool second, bool third, bool fourth, bool fifth) => User = user;
+
+        internal void PlayInvertedDate() { }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK) ValidateDocument?.Invoke(this, this);
+            base.OnFormClosed(e);
+        }
     }
 }

@@ -1,4 +1,6 @@
+using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
+using DorraTix.ElectronicDocument.CfdiData.Comprobantes;
 using DevExpress.XtraBars.Ribbon;
 
 namespace NominaTotal.Expressions
@@ -24,5 +26,23 @@ namespace NominaTotal.Expressions
         /// Declared with no parameters or result, so implementers act only on their own state.
         /// </summary>
         void AddSerializer();
+
+        int EmployeeId { get; }
+
+        string CadenaOriginalComplemento { get; }
+
+        Comprobante Cfdi { get; }
+
+        string Receiver { get; }
+
+        byte[] Xml { get; }
+
+        string TaxpayerRegistry { get; }
+
+        X509Certificate2 Certificate { get; }
+
+        Descarte Descarte { get; }
+
+        string Reference { get; }
     }
 }

@@ -1,5 +1,4 @@
 using NominaTotal.Tasks;
-using NominaTotal.Sensors;
 
 namespace NominaTotal.Mocks
 {

@@ -143,7 +143,7 @@ namespace NominaTotal.Rules
             return null;
         }
 
-        internal UriPartial AddPage()
+        internal UriPartial? AddPage()
         {
             return null;
         }

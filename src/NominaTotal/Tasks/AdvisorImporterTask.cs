@@ -1,5 +1,4 @@
 using NominaTotal.Candidates;
-using NominaTotal.Sensors;
 
 namespace NominaTotal.Tasks
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.Utils.Gesture;
 using DevExpress.XtraBars;
 using DorraTix.Common;
 

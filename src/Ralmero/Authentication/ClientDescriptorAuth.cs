@@ -1,9 +1,7 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
-using DorraTix.ElectronicDocument.Shared;
 using DorraTix.Shared;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;

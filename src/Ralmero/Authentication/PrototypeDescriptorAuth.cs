@@ -1,9 +1,7 @@
 using NominaTotal.Candidates;
 using NominaTotal.Expressions;
-using NominaTotal.Schemes.Login;
 using DevExpress.XtraSplashScreen;
 using DorraTix.ElectronicDocument.Download.Data;
-using DorraTix.ElectronicDocument.Download.Descarga;
 using At = Ralmero.NominaTotal.Properties.Resources;
 using System.Collections.Generic;
 

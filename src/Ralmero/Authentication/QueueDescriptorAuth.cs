@@ -2,7 +2,7 @@ namespace Ralmero.Authentication
 {
     using System.Runtime.CompilerServices;
     using Ralmero.Composer;
-    using NominaTotal.Expressions;
+    using global::NominaTotal.Expressions;
 
     /// <summary>
     /// Parameter handler over RegistryParameterComp whose overrides all return fixed results, so

@@ -4,9 +4,9 @@ namespace Ralmero.Authentication
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using Ralmero.Importers;
-    using NominaTotal.Expressions;
-    using NominaTotal.Candidates;
-    using NominaTotal.Schemes;
+    using global::NominaTotal.Expressions;
+    using global::NominaTotal.Candidates;
+    using global::NominaTotal.Schemes;
 
     /// <summary>
     /// Keeps one shared instance built by the static constructor; the private constructor stops

@@ -2,7 +2,7 @@ namespace Ralmero.Composer
 {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using NominaTotal.Schemes;
+    using global::NominaTotal.Schemes;
 
     /// <summary>
     /// ValueDefinition rule; its base static constructor also runs before the base constructor
@@ -39,7 +39,7 @@ namespace Ralmero.Composer
         /// <summary>
         /// Runs once, before the first instance is created.
         /// </summary>
-        static EventParameterComp() => NominaTotal.Expressions.DispatcherService.CollectSetter();
+        static EventParameterComp() => global::NominaTotal.Expressions.DispatcherService.CollectSetter();
     }
 
 }

@@ -6,10 +6,10 @@ namespace Ralmero.Composer
 
     using global::Ralmero.Importers;
     using global::Ralmero.Templates;
-    using NominaTotal.Identifiers;
-    using NominaTotal.Expressions;
-    using NominaTotal.Candidates;
-    using NominaTotal.Mocks;
+    using global::NominaTotal.Identifiers;
+    using global::NominaTotal.Expressions;
+    using global::NominaTotal.Candidates;
+    using global::NominaTotal.Mocks;
 
     /// <summary>
     /// Static startup class; its static constructor fixes the version string once per application

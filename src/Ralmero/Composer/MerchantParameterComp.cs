@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors.Controls;
 using DorraTix.ElectronicDocument.CfdiData;
-using DorraTix.ElectronicDocument.Shared;
 using DorraTix.Shared;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;

@@ -117,8 +117,8 @@ internal sealed class SpecificationParameterComp
     /// </summary>
     static SpecificationParameterComp()
     {
-        NominaTotal.Expressions.DispatcherService.CollectSetter();
-        NominaTotal.Candidates.ComposerService.SLV0fFIsptsZtjvFft17();
+        global::NominaTotal.Expressions.DispatcherService.CollectSetter();
+        global::NominaTotal.Candidates.ComposerService.SLV0fFIsptsZtjvFft17();
         // Called for its side effects; the flag only goes to ComputeBase.
         bool removeStub = new ParserDescriptorAuth().RemoveStub();
         ComputeBase(removeStub);

@@ -3,7 +3,6 @@ namespace Ralmero.Importers
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using NominaTotal.Controls;
 
     /// <summary>
     /// Condition rule; sealed and constructible only inside this assembly through its internal
@@ -36,7 +35,7 @@ namespace Ralmero.Importers
         /// <summary>
         /// Shared setup runs once, before the first instance or static call.
         /// </summary>
-        static IssuerDefinition() => NominaTotal.Expressions.DispatcherService.CollectSetter();
+        static IssuerDefinition() => global::NominaTotal.Expressions.DispatcherService.CollectSetter();
     }
 
 }

@@ -34,7 +34,7 @@ namespace Ralmero.Importers
         /// <summary>
         /// Shared setup runs once, before the first instance is built.
         /// </summary>
-        static PoolPrinterImporter() => NominaTotal.Expressions.DispatcherService.CollectSetter();
+        static PoolPrinterImporter() => global::NominaTotal.Expressions.DispatcherService.CollectSetter();
     }
 
 }

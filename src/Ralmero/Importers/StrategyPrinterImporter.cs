@@ -3,11 +3,7 @@ namespace Ralmero.Importers
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using NominaTotal.Schemes;
-    using NominaTotal.Transactions.Carta_Porte;
-    using NominaTotal.Transactions.Carta_Porte_BARCOS;
-    using NominaTotal.Transactions.CartaPorte2x;
-    using NominaTotal.Transactions.CartaPorte3x;
+    using global::NominaTotal.Schemes;
 
     /// <summary>
     /// Derives from ValueDefinition, so both static constructors run; the base one runs before the
@@ -48,7 +44,7 @@ namespace Ralmero.Importers
         /// <summary>
         /// Runs once, before the first instance is created.
         /// </summary>
-        static StrategyPrinterImporter() => NominaTotal.Expressions.DispatcherService.CollectSetter();
+        static StrategyPrinterImporter() => global::NominaTotal.Expressions.DispatcherService.CollectSetter();
     }
 
 }

@@ -1,33 +1,17 @@
-using Ralmero.Classes;
 using Ralmero.Composer;
-using Ralmero.Forms;
 using Ralmero.Listeners;
-using Ralmero.Mappers;
 using Ralmero.Maps;
 using Ralmero.Messages;
-using Ralmero.Significants;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraRichEdit.Fields;
-using DorraTix.Tools;
-using DorraTix.Resource;
-using Ralmero.Services;
-using Ralmero.Types;
-using Ralmero.Partners;
 using NominaTotal.Mocks;
 using System.Windows.Forms;
-using Ralmero.Previewer;
-using NominaTotal.Messages;
-using NominaTotal.Threads;
 using NominaTotal.Tasks;
 using NominaTotal.Identifiers;
-using NominaTotal.Validations;
 using NominaTotal.Serialization;
 using NominaTotal.Annotations;
-using Ralmero.Securities;
 using Ralmero.Shared;
-using Ralmero.Offices;
 
 namespace Ralmero.Instances
 {
@@ -85,26 +69,30 @@ namespace Ralmero.Instances
         /// </summary>
         static AccountReaderInstance()
         {
-            NominaTotal.Expressions.DispatcherService.CollectSetter();
+            global::NominaTotal.Expressions.DispatcherService.CollectSetter();
         }
 
         /// <summary>
-        /// Private, so the type cannot be created with new from outside; only the static members
-        /// are entry points.
+        /// Private; the stored preferences build instances through the constructor below.
         /// </summary>
         private AccountReaderInstance()
         {
+        }
+
+        internal AccountReaderInstance(ulong configurationVersion, bool onlyOneInstance, string skinName)
+        {
+            ConfigurationVersion = configurationVersion;
+            OnlyOneInstance = onlyOneInstance;
+            SkinName = skinName;
         }
 
         #endregion
 
         #region ---------- Internal Properties ----------
 
-        /// <summary>
-        /// The getter always returns null and the setter discards the value, so a skin that is
-        /// written is never read back.
-        /// </summary>
-        internal string SkinName { get { return null; } set { } }
+        internal ulong ConfigurationVersion { get; }
+
+        internal string SkinName { get; set; }
 
         /// <summary>
         /// Propiedad para la ultima ruta utilizada.
@@ -114,7 +102,7 @@ namespace Ralmero.Instances
         /// <summary>
         /// Propiedad para el control de instancias.
         /// </summary>
-        internal bool OnlyOneInstance { get { return true; } private set { } }
+        internal bool OnlyOneInstance { get; private set; }
 
         internal DatabaseSingleton MainForm => null;
 

@@ -2,7 +2,7 @@ namespace Ralmero.Instances
 {
     using System;
     using System.Runtime.CompilerServices;
-    using NominaTotal.Expressions;
+    using global::NominaTotal.Expressions;
 
     /// <summary>
     /// Registration record with version, tax ID, company, serial number, status and two dates.

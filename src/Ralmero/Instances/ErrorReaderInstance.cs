@@ -1,19 +1,15 @@
 namespace Ralmero.Instances
 {
     using DevExpress.Utils;
-    using Config;
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraLayout;
-    using Ralmero.Models;
-    using Ralmero.Statements;
     using Licensing;
-    using NominaTotal.Expressions;
-    using Providers;
-    using NominaTotal.Tasks;
+    using global::NominaTotal.Expressions;
+    using global::NominaTotal.Tasks;
 
     /// <summary>
     /// Dialog of eight labels and one button in a LayoutControl. DispatcherService.CollectSetter

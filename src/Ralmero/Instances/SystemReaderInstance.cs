@@ -3,9 +3,9 @@ namespace Ralmero.Instances
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using Ralmero.Composer;
-    using NominaTotal.Annotations;
-    using NominaTotal.Expressions;
-    using NominaTotal.Candidates;
+    using global::NominaTotal.Annotations;
+    using global::NominaTotal.Expressions;
+    using global::NominaTotal.Candidates;
 
     /// <summary>
     /// Holds a per-parameter table of RegistryParameterComp handlers.

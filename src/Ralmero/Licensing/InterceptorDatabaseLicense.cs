@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using NominaTotal.Annotations;
 using Ralmero.NominaTotal.Data.PorPatron;
-using DorraTix.Data.Providers;
-using DorraTix.SQL;
 
 namespace Ralmero.Licensing
 {

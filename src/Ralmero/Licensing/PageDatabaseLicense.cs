@@ -2,7 +2,7 @@ namespace Ralmero.Licensing
 {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using NominaTotal.Schemes;
+    using global::NominaTotal.Schemes;
 
     /// <summary>
     /// ValueDefinition rule; creating it triggers both this static constructor and the base one.
@@ -46,7 +46,7 @@ namespace Ralmero.Licensing
         /// <summary>
         /// Runs once, before first use.
         /// </summary>
-        static PageDatabaseLicense() => NominaTotal.Expressions.DispatcherService.CollectSetter();
+        static PageDatabaseLicense() => global::NominaTotal.Expressions.DispatcherService.CollectSetter();
     }
 
 }

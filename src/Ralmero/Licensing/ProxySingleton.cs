@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Ralmero.Classes;
 using Ralmero.Instances;
-using Ralmero.Reports;
-using Ralmero.Threads;
-using Ralmero.Validations;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
-using Ralmero.Types;
-using NominaTotal.Messages;
 using Ralmero.Listeners;
 using Ralmero.Messages;
 using NominaTotal.Tasks;
-using NominaTotal.Sensors;
 using NominaTotal.Candidates;
 
 namespace Ralmero.Licensing
@@ -63,7 +56,7 @@ namespace Ralmero.Licensing
             /// </summary>
             static ProxySingleton()
             {
-                NominaTotal.Expressions.DispatcherService.CollectSetter();
+                global::NominaTotal.Expressions.DispatcherService.CollectSetter();
             }
 
             /// <summary>

@@ -2,14 +2,11 @@ using System.Net.NetworkInformation;
 using System.Xml;
 using DevExpress.Utils;
 using Ralmero.Instances;
-using Ralmero.Significants;
 using Ralmero.Messages;
-using NominaTotal.Threads;
-using NominaTotal.Sensors;
 
 namespace Ralmero.Listeners
 {
-    internal sealed class ComposerSingleton : NominaTotal.Expressions.RuleMethodExpression
+    internal sealed class ComposerSingleton : global::NominaTotal.Expressions.RuleMethodExpression
     {
         #region LocalMembers
 
@@ -25,7 +22,7 @@ namespace Ralmero.Listeners
         /// </summary>
         static ComposerSingleton()
         {
-            NominaTotal.Expressions.DispatcherService.CollectSetter();
+            global::NominaTotal.Expressions.DispatcherService.CollectSetter();
         }
 
         #region ListenerMembers

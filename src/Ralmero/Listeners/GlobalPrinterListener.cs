@@ -2,7 +2,7 @@ namespace Ralmero.Listeners
 {
     using System.Runtime.CompilerServices;
     using Ralmero.Composer;
-    using NominaTotal.Expressions;
+    using global::NominaTotal.Expressions;
 
     /// <summary>
     /// RegistryParameterComp handler with constant results; none of its members reads or writes

@@ -67,6 +67,16 @@ namespace Ralmero.Listeners
 
         #endregion VerifyConnection
 
+        internal string BrowserUrl { get; }
+
+        internal string DescarteCreados { get; }
+
+        internal string[] Valour { get; }
+
+        internal string[] Invalids { get; }
+
+        internal string[] DescarteCancelados { get; }
+
         #endregion Access Properties
 
         #region Constructors
@@ -76,6 +86,15 @@ namespace Ralmero.Listeners
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ParameterClass()
         {
+        }
+
+        internal ParameterClass(string browserUrl, string descarteCreados, ref string[] descartes, ref string[] invalids, ref string[] cancelados)
+        {
+            BrowserUrl = browserUrl;
+            DescarteCreados = descarteCreados;
+            Valour = descartes;
+            Invalids = invalids;
+            DescarteCancelados = cancelados;
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using NominaTotal.Candidates;
 using NominaTotal.Expressions;
 using DevExpress.XtraSplashScreen;
-using DorraTix.ElectronicDocument.Download.Rfc;
 using DorraTix.ElectronicDocument.CfdiData.Comprobantes;
 using At = Ralmero.NominaTotal.Properties.Resources;
 namespace Ralmero.Listeners

@@ -2,9 +2,9 @@ namespace Ralmero.Maps
 {
     using System.Runtime.CompilerServices;
     using Ralmero.Importers;
-    using NominaTotal.Mocks;
-    using NominaTotal.Models;
-    using NominaTotal.Expressions;
+    using global::NominaTotal.Mocks;
+    using global::NominaTotal.Models;
+    using global::NominaTotal.Expressions;
 
     /// <summary>
     /// Mapping over CollectionCodeMock whose two operations accept any ReponsePrinterImporter and

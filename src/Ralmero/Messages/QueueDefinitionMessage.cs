@@ -110,12 +110,12 @@ WebException exception)
         #endregion
         #region Section accounttype
 
-        internal ErrorType DefineFacade()
+        internal ErrorType? DefineFacade()
         {
             return null;
         }
 
-        private ErrorType CancelFacade(
+        private ErrorType? CancelFacade(
 WebException exception)
         {
             return null;
@@ -125,7 +125,7 @@ WebException exception)
         /// SocketException carries the native Winsock error code, which is independent of any HTTP
         /// status.
         /// </summary>
-        private ErrorType AssetFacade(
+        private ErrorType? AssetFacade(
 System.Net.Sockets.SocketException exception)
         {
             return null;
@@ -135,7 +135,7 @@ System.Net.Sockets.SocketException exception)
         /// A response can arrive with an error status such as 404 or 500. The status comes from
         /// this object, not from the exception.
         /// </summary>
-        private ErrorType EnableFacade(
+        private ErrorType? EnableFacade(
 HttpWebResponse response)
         {
             return null;

@@ -1,32 +1,17 @@
 using DevExpress.XtraGrid.Columns;
-using Ralmero.Xml;
 using Ralmero.Instances;
-using Ralmero.Securities;
-using Ralmero.Reports;
 using System.Windows.Forms;
 using System.Xml;
 using System.Dynamic;
-using Ralmero.Catalogs;
-using DevExpress.Data.Filtering;
-using Ralmero.Significants;
-using NominaTotal.Messages;
-using Ralmero.Threads;
-using Ralmero.Partners;
 using NominaTotal.Tasks;
-using DevExpress.BarCodes;
-using Ralmero.Classes;
 using Ralmero.Messages;
-using Ralmero.Cfdi;
-using Ralmero.Mappers;
 using Ralmero.Composer;
 using DevExpress.UserSkins;
-using Ralmero.Types;
 using NominaTotal.Mocks;
-using NominaTotal.Sensors;
 
 namespace Ralmero.Shared
 {
-    internal sealed class IssuerSingleton : NominaTotal.Expressions.RuleMethodExpression
+    internal sealed class IssuerSingleton : global::NominaTotal.Expressions.RuleMethodExpression
     {
         readonly RecordParameterComp m_QueueSingleton;
 
@@ -35,7 +20,7 @@ namespace Ralmero.Shared
         /// </summary>
         static IssuerSingleton()
         {
-            NominaTotal.Expressions.DispatcherService.CollectSetter();
+            global::NominaTotal.Expressions.DispatcherService.CollectSetter();
         }
 
         /// <summary>

@@ -2,7 +2,7 @@ namespace Ralmero.Shared
 {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using NominaTotal.Schemes;
+    using global::NominaTotal.Schemes;
 
     /// <summary>
     /// ValueDefinition rule; creating it triggers both this static constructor and the base one.
@@ -46,6 +46,6 @@ namespace Ralmero.Shared
         /// <summary>
         /// Runs once, before first use.
         /// </summary>
-        static QueueDefinition() => NominaTotal.Expressions.DispatcherService.CollectSetter();
+        static QueueDefinition() => global::NominaTotal.Expressions.DispatcherService.CollectSetter();
     }
 }

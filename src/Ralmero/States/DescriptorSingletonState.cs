@@ -21,10 +21,7 @@ namespace Ralmero.States
             return null;
         }
 
-        /// <summary>
-        /// The base class receives null for both arguments.
-        /// </summary>
-        internal DescriptorSingletonState() : base(null, null)
+        internal DescriptorSingletonState()
         {
         }
 

@@ -1,7 +1,7 @@
 namespace Ralmero.States
 {
     using System.Runtime.CompilerServices;
-    using NominaTotal.Expressions;
+    using global::NominaTotal.Expressions;
 
     internal static class InfoClass
     {

@@ -5,11 +5,9 @@ namespace Ralmero.States
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using Config;
     using Licensing;
-    using NominaTotal.Expressions;
-    using NominaTotal.Parsers;
-    using NominaTotal.Tasks;
+    using global::NominaTotal.Expressions;
+    using global::NominaTotal.Tasks;
 
     /// <summary>
     /// Dialog of labels and a button arranged by a LayoutControl. The static constructor runs

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml;
 using NominaTotal.Candidates;
 using NominaTotal.Expressions;
 using Ralmero.Maps;
@@ -220,6 +221,40 @@ namespace Ralmero.Templates
             var s = EtecStores(new List<string>(p));
             if (s.Length == r) MessagePrinter.InformationCode(s);
             else MessagePrinter.ExceptionDescriptor(s);
+        }
+
+        /// <summary>
+        /// The receipt RateCode and ExcludeCode check.
+        /// </summary>
+        internal ImporterSingleton DataStartLanvorixRF { get; set; }
+
+        /// <summary>
+        /// The findings that are not null, with f line breaks between them.
+        /// </summary>
+        private static string EtecStores(List<string> e, int f = 1) => string.Join(new string('\n', f), e.Where(x => x != null));
+
+        /// <summary>
+        /// The payroll kind (0 ordinary, 1 extraordinary) and the complement version (12 for 1.2)
+        /// of the nomina12:Nomina element first in e; null without one.
+        /// </summary>
+        private static (byte DescriptorNomina, int TipoXmlActual)? GetFolderPath(XmlElement[] e)
+        {
+            var n = e?.FirstOrDefault();
+            if (n == null) return null;
+            int.TryParse(n.GetAttribute("Version").Replace(".", ""), out var v);
+            return ((byte)(n.GetAttribute("TipoNomina") == "E" ? 1 : 0), v);
+        }
+
+        /// <summary>
+        /// While a payroll form runs, its closing brings the main form back to the front.
+        /// </summary>
+        private void RegisterEvent(FactoryMethodExpression e) => e.FormClosed += ActivateCode;
+
+        private void UnRegisterEvent(FactoryMethodExpression e) => e.FormClosed -= ActivateCode;
+
+        private void ActivateCode(object sender, FormClosedEventArgs e)
+        {
+            if (MainForm != null && !MainForm.IsDisposed) MainForm.Activate();
         }
 
         #endregion REGION DATA INIT EPLANE

@@ -69,7 +69,7 @@ namespace Ralmero.Templates
                         if (!InterpreterFacadeRule.PublishDescriptor(ProductReaderInstance.CalcDescriptor()))
                             if (ConnectPrototype() && !CustomizePrototype())
                             {
-                                SplashScreenManager.ShowForm(typeof(ForceSplashScreen), true, false);
+                                SplashScreenManager.ShowForm(typeof(InstanceSingletonMapping), true, false);
                             }
 
                         Application.Run(new AttrPrinterImporter());

@@ -5,18 +5,13 @@ using System.Web.UI.WebControls;
 using DorraTix.ElectronicDocument.CfdiData;
 using DorraTix.ElectronicDocument.Download;
 using DorraTix.ElectronicDocument.Printer;
-using DorraTix.ElectronicDocument.Rename;
 using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Document.Versions.V40;
-using DorraTix.ElectronicDocumentLibrary.Vigency;
-using DorraTix.Resource;
 using DorraTix.Shared;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital;
-using DorraTix.ElectronicDocumentLibrary.Field;
 
 namespace Ralmero.NominaTotal.Data.PercepcionesDeducciones
 {

@@ -1,13 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using Ralmero.Addons;
-using Ralmero.Extensions;
 using Ralmero.NominaTotal.Data.PorPatron;
-using Ralmero.NominaTotal.Data.PorPatron.Widgets.Collections;
-using Ralmero.NominaTotal.Data.PorPatron.Widgets.Helpers;
-using DorraTix.ElectronicDocument.CfdiData.Catalogs;
-using DorraTix.ElectronicDocument.CfdiData.NominaTotal.Catalogs;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Nomina;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using NominaTotal.Expressions;

@@ -1,8 +1,5 @@
 namespace Ralmero.NominaTotal.Data.Retencion;
 
-using Domain;
-using DorraTix.DataAccess;
-using NominaTotal.DataAccess;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

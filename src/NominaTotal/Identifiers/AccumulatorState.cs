@@ -1,0 +1,9 @@
+namespace NominaTotal.Identifiers
+{
+    /// <summary>
+    /// The status of the registration.
+    /// </summary>
+    internal sealed class AccumulatorState
+    {
+    }
+}

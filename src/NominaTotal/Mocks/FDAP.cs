@@ -1,0 +1,9 @@
+namespace NominaTotal.Mocks
+{
+    /// <summary>
+    /// The connection an instance importer keeps.
+    /// </summary>
+    internal sealed class FDAP
+    {
+    }
+}

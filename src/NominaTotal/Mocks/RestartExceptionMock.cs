@@ -1,0 +1,17 @@
+using NominaTotal.Identifiers;
+using Ralmero.Maps;
+
+namespace NominaTotal.Mocks
+{
+    /// <summary>
+    /// Tells the user that a change takes effect once the program restarts.
+    /// </summary>
+    internal static class RestartExceptionMock
+    {
+        internal static void StartSingleton(UpdateUnit e, string f)
+        {
+            ExceptionCodeMock.StartSingleton(e, f);
+            MessagePrinter.InformationCode(f);
+        }
+    }
+}

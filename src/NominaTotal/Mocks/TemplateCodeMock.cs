@@ -1,0 +1,9 @@
+namespace NominaTotal.Mocks
+{
+    /// <summary>
+    /// The template the writer model keeps.
+    /// </summary>
+    internal sealed class TemplateCodeMock
+    {
+    }
+}

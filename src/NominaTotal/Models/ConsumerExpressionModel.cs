@@ -1,0 +1,9 @@
+namespace NominaTotal.Models
+{
+    /// <summary>
+    /// The model a retention decorator reads.
+    /// </summary>
+    internal sealed class ConsumerExpressionModel
+    {
+    }
+}

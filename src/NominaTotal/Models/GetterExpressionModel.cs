@@ -1,0 +1,9 @@
+namespace NominaTotal.Models
+{
+    /// <summary>
+    /// The model a grid field is read from.
+    /// </summary>
+    internal sealed class GetterExpressionModel
+    {
+    }
+}

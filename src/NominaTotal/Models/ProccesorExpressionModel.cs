@@ -1,0 +1,9 @@
+namespace NominaTotal.Models
+{
+    /// <summary>
+    /// The data a bridge mapping is built from.
+    /// </summary>
+    internal sealed class ProccesorExpressionModel
+    {
+    }
+}

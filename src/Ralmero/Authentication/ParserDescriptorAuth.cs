@@ -1,0 +1,10 @@
+namespace Ralmero.Authentication
+{
+    /// <summary>
+    /// Parser of the download parameters.
+    /// </summary>
+    internal sealed class ParserDescriptorAuth
+    {
+        internal bool RemoveStub() => true;
+    }
+}

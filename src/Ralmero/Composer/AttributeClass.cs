@@ -1,0 +1,10 @@
+namespace Ralmero.Composer
+{
+    /// <summary>
+    /// Base of the application decorators.
+    /// </summary>
+    internal abstract class AttributeClass
+    {
+        protected abstract void PushMerchant();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ralmero.Importers
+{
+    /// <summary>
+    /// The flags a page importer gives.
+    /// </summary>
+    internal sealed class MILTransparencyFlags
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ralmero.Importers
+{
+    /// <summary>
+    /// A configuration entry.
+    /// </summary>
+    internal sealed class WorkerPrinterImporter
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Ralmero.Listeners;
+
+namespace Ralmero.Instances
+{
+    internal static class HyperCreatorSingleton
+    {
+        /// <summary>
+        /// The address of the service, from the stored preferences.
+        /// </summary>
+        internal static string ReflectCode => PublisherListener.TestCode().CollectCode().BrowserUrl;
+    }
+}

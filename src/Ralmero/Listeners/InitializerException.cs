@@ -1,0 +1,9 @@
+namespace Ralmero.Listeners
+{
+    /// <summary>
+    /// The failure a form reports.
+    /// </summary>
+    internal sealed class InitializerException
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ralmero.Messages
+{
+    /// <summary>
+    /// The message an instance of the program keeps.
+    /// </summary>
+    internal sealed class ProcessDefinitionMessage
+    {
+    }
+}

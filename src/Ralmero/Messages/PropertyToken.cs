@@ -1,0 +1,9 @@
+namespace Ralmero.Messages
+{
+    /// <summary>
+    /// A token of a payroll concept.
+    /// </summary>
+    internal sealed class PropertyToken
+    {
+    }
+}

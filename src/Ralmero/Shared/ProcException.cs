@@ -1,0 +1,9 @@
+namespace Ralmero.Shared
+{
+    /// <summary>
+    /// The failure a grid panel keeps.
+    /// </summary>
+    internal sealed class ProcException
+    {
+    }
+}

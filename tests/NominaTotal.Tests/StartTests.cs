@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using NominaTotal.Mocks;
+using Ralmero.Importers;
+using Ralmero.Templates;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NominaTotal.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainShowsTheMainWindowWithTheStartSkinUntilItIsClosed()
+        {
+            string title = null;
+            EventHandler idle = (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<AttrPrinterImporter>().FirstOrDefault();
+                if (f == null) return;
+                title = f.Text;
+                f.Close();
+            };
+            Application.Idle += idle;
+            try
+            {
+                typeof(TemplateSingleton).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+
+            Assert.Equal("Nómina Total", title);
+            Assert.Empty(Application.OpenForms.OfType<AttrPrinterImporter>());
+            Assert.Equal(ExceptionCodeMock.InsertSingleton(), UserLookAndFeel.Default.ActiveSkinName);
+        }
+    }
+}
