@@ -1,18 +1,20 @@
 using System.Drawing;
-using DevExpress.XtraEditors;
+using NominaTotal.Expressions;
+using Ralmero.Templates;
 
 namespace Ralmero.Importers
 {
     /// <summary>
-    /// The program's main window.
+    /// The program's main window, where the payroll receipts are shown.
     /// </summary>
-    internal sealed class AttrPrinterImporter : XtraForm
+    internal sealed class AttrPrinterImporter : FactoryMethodExpression
     {
         internal AttrPrinterImporter()
         {
             Name = nameof(AttrPrinterImporter);
             Text = "Nómina Total";
             ClientSize = new Size(800, 600);
+            ExpressionSingleton.PublishCode().NewCode(this);
         }
     }
 }
