@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using NominaTotal.Mocks;
 using Ralmero.Importers;
+using Ralmero.Maps;
 using Ralmero.Templates;
 using Xunit;
 
@@ -38,6 +39,14 @@ namespace NominaTotal.Tests
             Assert.Equal("Nómina Total", title);
             Assert.Empty(Application.OpenForms.OfType<AttrPrinterImporter>());
             Assert.Equal(ExceptionCodeMock.InsertSingleton(), UserLookAndFeel.Default.ActiveSkinName);
+        }
+
+        [Fact]
+        public void AnotherRunningInstanceIsToldToTheUser()
+        {
+            var shown = Dialogs.Answer(() => ContainerPrinter.ReflectDescriptor(ContainerPrinter.SerializerReaderInstance.ExistsWillstarRestart));
+
+            Assert.Equal(new[] { ("Advertencia", "Nómina Total ya se está ejecutando.") }, shown);
         }
     }
 }
