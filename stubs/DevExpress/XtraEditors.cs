@@ -175,19 +175,15 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemImageComboBox
     {
-        private int updateCount;
-
         public List<ImageComboBoxItem> Items { get; } = new List<ImageComboBoxItem>();
 
+        /// <summary>The stand-in raises no change notifications, so there is nothing to batch.</summary>
         public void BeginUpdate()
         {
-            updateCount++;
         }
 
         public void EndUpdate()
         {
-            if (updateCount > 0)
-                updateCount--;
         }
     }
 }

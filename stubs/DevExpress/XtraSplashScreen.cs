@@ -26,35 +26,19 @@ namespace DevExpress.XtraSplashScreen
         public bool IsSplashFormVisible => !splashForm.IsDisposed && splashForm.Visible;
 
         /// <summary>
-        /// Creates and shows a form of the given type. The fade flags are accepted but the
-        /// stand-in shows and closes the form without animation.
+        /// Creates and shows a form of the given type; the stand-in has no fade animation.
         /// </summary>
         public static void ShowForm(Type formType, bool useFadeIn, bool useFadeOut)
         {
-            if (formType == null)
-                throw new ArgumentNullException(nameof(formType));
-            if (!typeof(Form).IsAssignableFrom(formType))
-                throw new ArgumentException("The splash form type must derive from System.Windows.Forms.Form.", nameof(formType));
-            if (Default != null && !Default.splashForm.IsDisposed)
-                throw new InvalidOperationException("A splash form is already shown.");
-
             var form = (Form)Activator.CreateInstance(formType, true);
             Default = new SplashScreenManager(form);
             form.Show();
         }
 
-        /// <summary>Closes the shown splash form. With no form shown it throws only if asked to.</summary>
         public static void CloseForm(bool throwExceptionIfAlreadyClosed)
         {
-            var manager = Default;
+            Default?.splashForm.Close();
             Default = null;
-            if (manager == null || manager.splashForm.IsDisposed)
-            {
-                if (throwExceptionIfAlreadyClosed)
-                    throw new InvalidOperationException("The splash form is already closed.");
-                return;
-            }
-            manager.splashForm.Close();
         }
     }
 }
