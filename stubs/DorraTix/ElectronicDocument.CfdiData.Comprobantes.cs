@@ -14,6 +14,9 @@ namespace DorraTix.ElectronicDocument.CfdiData.Comprobantes
     {
         internal const string Cfdi = "http://www.sat.gob.mx/cfd/4";
 
+        [XmlAttribute]
+        public string Certificado { get; set; }
+
         public ComprobanteEmisor Emisor { get; set; }
 
         public ComprobanteReceptor Receptor { get; set; }
@@ -34,6 +37,9 @@ namespace DorraTix.ElectronicDocument.CfdiData.Comprobantes
     {
         [XmlAttribute]
         public string Rfc { get; set; }
+
+        [XmlAttribute]
+        public string Nombre { get; set; }
     }
 
     [XmlType(Namespace = Comprobante.Cfdi)]

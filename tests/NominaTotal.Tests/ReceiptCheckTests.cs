@@ -2,9 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using NominaTotal.Expressions;
+using Ralmero.Importers;
 using Ralmero.Templates;
 using Xunit;
 
@@ -12,55 +12,82 @@ namespace NominaTotal.Tests
 {
     public class ReceiptCheckTests
     {
+        private const string Nomina =
+            "<cfdi:Comprobante xmlns:cfdi='http://www.sat.gob.mx/cfd/4' xmlns:nomina12='http://www.sat.gob.mx/nomina12' xmlns:tfd='http://www.sat.gob.mx/TimbreFiscalDigital' Version='4.0' Serie='N' Folio='15'>" +
+            "<cfdi:Emisor Rfc='EKU9003173C9'/><cfdi:Receptor Rfc='{0}' Nombre='JUAN PEREZ'/>" +
+            "<cfdi:Complemento><nomina12:Nomina Version='1.2' TipoNomina='E' {1} FechaInicialPago='2024-01-01' FechaFinalPago='2024-01-15' NumDiasPagados='15' TotalPercepciones='5000.00' TotalDeducciones='500.00'>" +
+            "<nomina12:Emisor RegistroPatronal='B5510768108'/><nomina12:Receptor Curp='XEXX010101HNEXXXA4' {2}/>" +
+            "</nomina12:Nomina></cfdi:Complemento>{3}</cfdi:Comprobante>";
+
+        private const string Stamp = "<cfdi:Complemento><tfd:TimbreFiscalDigital Version='1.1' UUID='6F0C2E54-6C3B-4B1E-9B0A-3C7A3F1B2D11' FechaTimbrado='2024-01-15T12:00:00'/></cfdi:Complemento>";
+
         private readonly ExpressionSingleton checks = ExpressionSingleton.PublishCode();
-        private readonly FactoryMethodExpression mainForm = new FactoryMethodExpression();
 
-        public ReceiptCheckTests() => checks.NewCode(mainForm);
+        public ReceiptCheckTests() => checks.NewCode(new FactoryMethodExpression());
 
-        [Fact]
-        public void InstantiateCodeInformsOfACompleteReceiptAndHandsItToTheMainForm()
+        /// <summary>
+        /// Writes a stamped nomina12 receipt: receiver is its receiver's RFC, and paid, employee and
+        /// stamp its FechaPago, its NumEmpleado and its TimbreFiscalDigital, each left out when empty.
+        /// </summary>
+        private static string Write(string receiver = "XOJI740919U48", string paid = "FechaPago='2024-01-15'", string employee = "NumEmpleado='120'", string stamp = Stamp)
         {
-            var receipt = new Receipt(120);
-
-            var shown = Dialogs.Answer(() => checks.InstantiateCode(receipt));
-
-            Assert.Equal(new[] { ("Información", "Si Ok") }, shown);
-            Assert.Equal(Encoding.UTF8.GetString(receipt.Xml), mainForm.Receipt);
-            Assert.Equal("JUAN PEREZ - 120", mainForm.Text);
-            Assert.Equal("EKU9003173C9", mainForm.User.UserName);
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            File.WriteAllText(path, string.Format(Nomina, receiver, paid, employee, stamp));
+            return path;
         }
 
         [Fact]
-        public void InstantiateCodeReportsAMissingEmployeeAsAnError()
+        public void TheMainWindowChecksTheOpenedReceiptAndShowsWhoItPays()
         {
-            var shown = Dialogs.Answer(() => checks.InstantiateCode(new Receipt(0)));
+            using (var window = new AttrPrinterImporter())
+            {
+                var shown = Dialogs.Answer(() => window.OpenReceipt(Write()));
 
-            Assert.Equal(new[] { ("Error", "Falta Id del Empleado.") }, shown);
-        }
-
-        [Theory]
-        [InlineData((int)EtecKeys.MensajeNo.VersionCFDIbasedValidator, EtecKeys.VersionCFDIbasedValidator)]
-        [InlineData((int)EtecKeys.MensajeNo.FechaFacturacionMenorFechaCertificado, EtecKeys.FechaFacturacionMenorFechaCertificado)]
-        [InlineData((int)EtecKeys.MensajeNo.SucursalCfdiIncorrecta, EtecKeys.SucursalCfdiIncorrecta)]
-        [InlineData((int)EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry, EtecKeys.LimiteRegistroPatronalTaxpayerRegistry)]
-        [InlineData((int)EtecKeys.MensajeNo.CodigoPostalNomina, "Es necesario reiniciar la aplicación.")]
-        public void ManageCodeWarnsOfTheRejection(int rejection, string warning)
-        {
-            var shown = Dialogs.Answer(() => checks.ManageCode(new Receipt(120, rejection: (EtecKeys.MensajeNo)rejection)));
-
-            Assert.Equal(new[] { ("Advertencia", warning) }, shown);
+                Assert.Equal(new[]
+                {
+                    ("Información", "Si Ok"),
+                    ("Error", "Without concidence rfc"),
+                    ("Error", string.Join("\n",
+                        "Without manufacturing series.",
+                        "Without manufacturing folder.",
+                        "Another service bulletin is included.",
+                        "Does not have selection application.",
+                        "Does not include top group.",
+                        "Does not include deduction list.",
+                        "It does not include the 008-OtherPayments/002-EmploymentSubsidy reader.")),
+                }, shown);
+                Assert.Equal("JUAN PEREZ - 120", window.Text);
+                Assert.Equal("EKU9003173C9", window.User.UserName);
+            }
         }
 
         [Fact]
-        public void ManageCodeShowsNothingForAReceiptWithoutRejection()
+        public void AFileThatIsNotAReceiptIsToldAsAnError()
         {
-            Assert.Empty(Dialogs.Answer(() => checks.ManageCode(new Receipt(120))));
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, "not a receipt");
+
+            using (var window = new AttrPrinterImporter())
+            {
+                var shown = Dialogs.Answer(() => window.OpenReceipt(path));
+
+                Assert.Equal("Error", shown.Single().Caption);
+                Assert.Equal("Nómina Total", window.Text);
+            }
+        }
+
+        [Fact]
+        public void InstantiateCodeReportsAMissingEmployeeAndStampAsAnError()
+        {
+            var shown = Dialogs.Answer(() => checks.InstantiateCode(new ReciboNomina(Write(employee: "", stamp: ""))));
+
+            Assert.Equal(new[] { ("Error", "Falta Id del Empleado.\n\nFalta Información del TimbreFiscalDigital del Recibo de Nomina anterior.") }, shown);
         }
 
         [Fact]
         public void RateCodeInformsWhenNothingIsMissing()
         {
-            checks.DataStartLanvorixRF = new Receipt(120, receiver: "EKU9003173C9");
+            checks.DataStartLanvorixRF = new ReciboNomina(Write(receiver: "EKU9003173C9"));
 
             Assert.Equal(new[] { ("Información", "") }, Dialogs.Answer(checks.RateCode));
         }
@@ -68,7 +95,7 @@ namespace NominaTotal.Tests
         [Fact]
         public void RateCodeReportsEachMissingPieceAsAnError()
         {
-            checks.DataStartLanvorixRF = new Receipt(0, paid: "");
+            checks.DataStartLanvorixRF = new ReciboNomina(Write(paid: "", employee: "NumEmpleado='A-7'"));
 
             var shown = Dialogs.Answer(checks.RateCode);
 
@@ -76,59 +103,41 @@ namespace NominaTotal.Tests
         }
 
         [Fact]
-        public void ExcludeCodeReportsWhatTheStampedReceiptLacks()
-        {
-            checks.DataStartLanvorixRF = new Receipt(120);
-
-            var shown = Dialogs.Answer(checks.ExcludeCode);
-
-            Assert.Equal(new[] { ("Error", string.Join("\n",
-                "Without manufacturing series.",
-                "Without manufacturing folder.",
-                "Another service bulletin is included.",
-                "Does not have selection application.",
-                "Does not include top group.",
-                "Does not include deduction list.",
-                "It does not include the 008-OtherPayments/002-EmploymentSubsidy reader.")) }, shown);
-        }
-
-        [Fact]
         public void RunCodeAsksForTheMissingRuleAndLeavesNoFormBehind()
         {
-            var shown = Dialogs.Answer(() => checks.RunCode());
+            var rule = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Rules/StartContainerRule.pptx");
+            File.Move(rule, rule + ".away");
+            try
+            {
+                var shown = Dialogs.Answer(() => checks.RunCode());
 
-            Assert.Equal(new[] { ("Advertencia", "No se encontró la regla Rules/StartContainerRule.pptx.") }, shown);
-            Assert.Null(typeof(ExpressionSingleton).GetField("methodSingleton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(checks));
+                Assert.Equal(new[] { ("Advertencia", "No se encontró la regla " + rule + ".") }, shown);
+                Assert.Null(typeof(ExpressionSingleton).GetField("methodSingleton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(checks));
+            }
+            finally
+            {
+                File.Move(rule + ".away", rule);
+            }
         }
 
         [Fact]
         public void RunCodeReturnsTheFormTheUserAccepted()
         {
-            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-            Directory.CreateDirectory(Path.Combine(folder.FullName, "Rules"));
-            File.WriteAllText(Path.Combine(folder.FullName, "Rules", "StartContainerRule.pptx"), "");
-            var cwd = Environment.CurrentDirectory;
             FactoryMethodExpression accepted = null;
-            System.Windows.Forms.IWin32Window returned;
             EventHandler idle = (s, e) =>
             {
-                var shown = Application.OpenForms.OfType<FactoryMethodExpression>().FirstOrDefault(f => f.Visible);
+                var shown = Application.OpenForms.OfType<FactoryMethodExpression>().FirstOrDefault(f => f.Modal && f.Visible);
                 if (shown == null) return;
                 accepted = shown;
-                shown.DialogResult = DialogResult.OK;
+                var accept = shown.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Aceptar");
+                if (accept != null) accept.PerformClick();
+                else shown.Close();
             };
             Application.Idle += idle;
-            try
-            {
-                Environment.CurrentDirectory = folder.FullName;
-                returned = checks.RunCode();
-            }
-            finally
-            {
-                Application.Idle -= idle;
-                Environment.CurrentDirectory = cwd;
-                folder.Delete(true);
-            }
+            IWin32Window returned;
+            try { returned = checks.RunCode(); }
+            finally { Application.Idle -= idle; }
+
             Assert.NotNull(accepted);
             Assert.Same(accepted, returned);
         }

@@ -17,7 +17,13 @@ namespace NominaTotal.Expressions
         internal FactoryMethodExpression()
         {
             Name = nameof(FactoryMethodExpression);
+            Controls.Add(AcceptDocument);
         }
+
+        /// <summary>
+        /// Closes the form with OK, so that the document it shows is accepted.
+        /// </summary>
+        protected readonly Button AcceptDocument = new Button { Text = "Aceptar", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
 
         /// <summary>
         /// After gets no model, so anything it needs from Before's argument must be kept by the

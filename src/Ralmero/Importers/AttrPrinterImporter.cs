@@ -1,5 +1,8 @@
+using System;
 using System.Drawing;
+using System.Windows.Forms;
 using NominaTotal.Expressions;
+using Ralmero.Maps;
 using Ralmero.Templates;
 
 namespace Ralmero.Importers
@@ -14,7 +17,38 @@ namespace Ralmero.Importers
             Name = nameof(AttrPrinterImporter);
             Text = "Nómina Total";
             ClientSize = new Size(800, 600);
+            // The main window itself is not a document to accept.
+            AcceptDocument.Visible = false;
+            var m = new MenuStrip();
+            m.Items.Add("Abrir recibo…", null, OpenReceipt);
+            m.Items.Add("Nómina…", null, (s, e) => ExpressionSingleton.PublishCode().RunCode());
+            Controls.Add(m);
+            MainMenuStrip = m;
             ExpressionSingleton.PublishCode().NewCode(this);
+        }
+
+        private void OpenReceipt(object sender, EventArgs e)
+        {
+            using (var d = new OpenFileDialog { Filter = "Recibos de nómina (*.xml)|*.xml" })
+                if (d.ShowDialog(this) == DialogResult.OK) OpenReceipt(d.FileName);
+        }
+
+        /// <summary>
+        /// Reads the payroll receipt at e and runs the receipt checks on it. A file that can't be
+        /// read as a receipt is told to the user.
+        /// </summary>
+        internal void OpenReceipt(string e)
+        {
+            try
+            {
+                ImporterSingleton r = new ReciboNomina(e);
+                var c = ExpressionSingleton.PublishCode();
+                c.InstantiateCode(r);
+                c.DataStartLanvorixRF = r;
+                c.RateCode();
+                c.ExcludeCode();
+            }
+            catch (Exception ex) { MessagePrinter.OnSingleton(ex.Message); }
         }
     }
 }

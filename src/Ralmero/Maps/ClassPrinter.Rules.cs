@@ -15,9 +15,9 @@ internal static partial class ClassPrinter
     internal static bool LanvorixXsmTestSingleton { get; set; }
 
     /// <summary>
-    /// The rule stored at e, relative to the working directory.
+    /// The rule stored at e, relative to the program's folder.
     /// </summary>
-    internal static ContainerRule StartCode(string e) => new ContainerRule(e);
+    internal static ContainerRule StartCode(string e) => new ContainerRule(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, e));
 
     /// <summary>
     /// The attributes of the elements in e, by name; e picks the elements by name and f the

@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Serialization;
+using DorraTix.ElectronicDocument.CfdiData.Comprobantes;
+using DevExpress.XtraBars.Ribbon;
+
+namespace NominaTotal.Expressions
+{
+    /// <summary>
+    /// Un recibo de nómina (CFDI 4.0 con su complemento nomina12 y su TimbreFiscalDigital) leído de
+    /// su archivo XML.
+    /// </summary>
+    internal sealed class ReciboNomina : ImporterSingleton
+    {
+        internal ReciboNomina(string path)
+        {
+            Xml = File.ReadAllBytes(path);
+            Cfdi = (Comprobante)new XmlSerializer(typeof(Comprobante)).Deserialize(new MemoryStream(Xml));
+            Reference = Path.GetFileName(path);
+            var c = (Cfdi.Complement ?? new ComprobanteComplemento[0]).Where(t => t.Any != null).SelectMany(t => t.Any).ToList();
+            int.TryParse(c.FirstOrDefault(t => t.Name == "nomina12:Nomina")?["nomina12:Receptor"]?.GetAttribute("NumEmpleado"), out var id);
+            EmployeeId = id;
+            var f = c.FirstOrDefault(t => t.Name == "tfd:TimbreFiscalDigital");
+            if (f != null)
+                CadenaOriginalComplemento = "||" + string.Join("|", new[] { "Version", "UUID", "FechaTimbrado", "RfcProvCertif", "SelloCFD", "NoCertificadoSAT" }.Select(n => f.GetAttribute(n))) + "||";
+            if (!string.IsNullOrEmpty(Cfdi.Certificado)) Certificate = new X509Certificate2(Convert.FromBase64String(Cfdi.Certificado));
+        }
+
+        public int EmployeeId { get; }
+
+        public string CadenaOriginalComplemento { get; }
+
+        public Comprobante Cfdi { get; }
+
+        public string Receiver => Cfdi.Receptor?.Nombre;
+
+        public byte[] Xml { get; }
+
+        public string TaxpayerRegistry => Cfdi.Emisor?.Rfc;
+
+        public X509Certificate2 Certificate { get; }
+
+        public Descarte Descarte { get; }
+
+        public string Reference { get; }
+
+        public RibbonPage PostSerializer() => null;
+
+        public Control PopSerializer() => null;
+
+        public void AddSerializer() { }
+    }
+}
