@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using System.Xml;
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocument.CfdiData.Comprobantes;
 using DevExpress.XtraBars.Ribbon;
