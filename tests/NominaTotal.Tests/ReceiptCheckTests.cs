@@ -77,6 +77,22 @@ namespace NominaTotal.Tests
         }
 
         [Fact]
+        public void AReceiptWithAnEmptyComplementOrNoneIsCheckedToTheEnd()
+        {
+            var bare = Path.GetTempFileName();
+            File.WriteAllText(bare, "<cfdi:Comprobante xmlns:cfdi='http://www.sat.gob.mx/cfd/4' Version='4.0'><cfdi:Receptor Nombre='ANA RUIZ'/></cfdi:Comprobante>");
+
+            using (var window = new AttrPrinterImporter())
+            {
+                var shown = Dialogs.Answer(() => window.OpenReceipt(Write(stamp: "<cfdi:Complemento/>")));
+                Assert.EndsWith("It does not have reader of registration date.", shown.Last().Text);
+
+                Dialogs.Answer(() => window.OpenReceipt(bare));
+                Assert.Equal("ANA RUIZ - 0", window.Text);
+            }
+        }
+
+        [Fact]
         public void InstantiateCodeReportsAMissingEmployeeAndStampAsAnError()
         {
             var shown = Dialogs.Answer(() => checks.InstantiateCode(new ReciboNomina(Write(employee: "", stamp: ""))));

@@ -178,7 +178,8 @@ namespace NominaTotal.Expressions
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
-
+            if (e) _ContainerDefinition?.Dispose();
+            base.Dispose(e);
         }
 
        

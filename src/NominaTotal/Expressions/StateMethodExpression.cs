@@ -46,6 +46,8 @@ namespace NominaTotal.Expressions
 
         public void Dispose()
         {
+            _BridgeDescriptor?.Cancel();
+            _BridgeDescriptor?.Dispose();
         }
 
         internal void UpdateDatabase(SetterDescriptor e)

@@ -172,7 +172,8 @@ namespace NominaTotal.Schemes
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
-
+            if (e) proxyDefinition?.Dispose();
+            base.Dispose(e);
         }
       
         [MethodImpl(MethodImplOptions.NoInlining)]

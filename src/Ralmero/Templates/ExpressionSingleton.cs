@@ -112,9 +112,9 @@ namespace Ralmero.Templates
                 if (t.Length > r - 3) ManageCode(e);
 
                 // Needs a live MainForm and a length of exactly 10. Any other case falls back to
-                // ManageCode.
+                // ManageCode, unless the exception path above has already called it.
                 if (MainForm != null && !MainForm.IsDisposed && t.Length == r) MainForm.PlayInvertedDate();
-                else ManageCode(e);
+                else if (t.Length <= r - 3) ManageCode(e);
             }
             catch (Exception ex) { MessagePrinter.OnSingleton(ex.Message); }
         }
@@ -123,7 +123,7 @@ namespace Ralmero.Templates
         {
             // Picks the complement whose first node is nomina12:Nomina. With no such complement, r
             // is null and both later values default to 0.
-            var r = GetFolderPath(e.Cfdi?.Complement.FirstOrDefault(t => t?.Any != null && t.Any.Length > 0 && t.Any[0].Name == "nomina12:Nomina")?.Any);
+            var r = GetFolderPath(e.Cfdi?.Complement?.FirstOrDefault(t => t?.Any != null && t.Any.Length > 0 && t.Any[0].Name == "nomina12:Nomina")?.Any);
             MainForm.PlayStartDate(
                     e.EmployeeId,
                     e.CadenaOriginalComplemento,
@@ -194,11 +194,11 @@ namespace Ralmero.Templates
             const int r = 11;
             var a = new List<string>();
             var t = DataStartLanvorixRF?.Cfdi?.Complement?.Where(o => o?.Any != null);
-            var n = DataStartLanvorixRF?.Cfdi?.Complement?.FirstOrDefault(o => o.Any.Length > 0 && o.Any[0].Name == "nomina12:Nomina");
+            var n = DataStartLanvorixRF?.Cfdi?.Complement?.FirstOrDefault(o => o?.Any != null && o.Any.Length > 0 && o.Any[0].Name == "nomina12:Nomina");
             var d = n?.Any[0]?.ChildNodes.ToDictionary("*", "*");
             if (t != null)
                 foreach (var o in t)
-                    if (o.Any[0].Name == "tfd:TimbreFiscalDigital")
+                    if (o.Any.Length > 0 && o.Any[0].Name == "tfd:TimbreFiscalDigital")
                         a.Add(o.Any[0]?.Attributes["UUID"]?.Value);
             var i = a.Distinct().Except(new List<string> { null });
             // A null t makes `t?.Count() <= 1` false, so there is no message. The subsidy check
@@ -215,7 +215,7 @@ namespace Ralmero.Templates
                 d?["TotalPercepciones"] == null ? "Does not include top group." : null,
                 d?["TotalDeducciones"] == null ? "Does not include deduction list." : null,
                 d?["TotalOtrosPagos"] == null && d?["SubsidioAlEmpleo"] == null ? "It does not include the 008-OtherPayments/002-EmploymentSubsidy reader." : null,
-                DataStartLanvorixRF?.Cfdi?.Complement?.FirstOrDefault(o => o.Any.Length > 0 && o.Any[0].Name == "tfd:TimbreFiscalDigital")?.Any[0]?.Attributes["FechaTimbrado"] == null ? "It does not have reader of registration date." : null,
+                DataStartLanvorixRF?.Cfdi?.Complement?.FirstOrDefault(o => o?.Any != null && o.Any.Length > 0 && o.Any[0].Name == "tfd:TimbreFiscalDigital")?.Any[0]?.Attributes["FechaTimbrado"] == null ? "It does not have reader of registration date." : null,
             };
 
             var s = EtecStores(new List<string>(p));
