@@ -46,18 +46,10 @@ namespace NominaTotal.Expressions
         /// </summary>
         internal event EventHandler<IWin32Window> ValidateDocument;
 
-        /// <summary>
-        /// The XML text of the receipt the form shows.
-        /// </summary>
-        internal string Receipt { get; private set; }
-
         internal UserData User { get; private set; }
 
         internal void PlayStartDate(int employeeId, string cadenaOriginal, string receiver, bool xsmTest, string xml, DescarteTipo tipo, string reference, int tipoXml)
-        {
-            Receipt = xml;
-            Text = string.Format("{0} - {1}", receiver, employeeId);
-        }
+            => Text = string.Format("{0} - {1}", receiver, employeeId);
 
         internal void WaitDate(UserData user, bool first, bool certificate, bool second, bool third, bool fourth, bool fifth) => User = user;
 

@@ -1,12 +1,12 @@
 namespace Ralmero.Listeners
 {
     /// <summary>
-    /// Holds whether the payroll receipt form last closed with OK.
+    /// Told whether the payroll receipt form last closed with OK; nothing in the program reads it.
     /// </summary>
     internal static class ClassProduct
     {
-        private static bool accepted;
-
-        internal static void Publish(bool e) => accepted = e;
+        internal static void Publish(bool e)
+        {
+        }
     }
 }
