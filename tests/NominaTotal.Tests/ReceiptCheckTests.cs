@@ -21,9 +21,9 @@ namespace NominaTotal.Tests
 
         private const string Stamp = "<cfdi:Complemento><tfd:TimbreFiscalDigital Version='1.1' UUID='6F0C2E54-6C3B-4B1E-9B0A-3C7A3F1B2D11' FechaTimbrado='2024-01-15T12:00:00'/></cfdi:Complemento>";
 
-        private readonly ExpressionSingleton checks = ExpressionSingleton.PublishCode();
+        private readonly ExpressionSingleton checks = ExpressionSingleton.Instance();
 
-        public ReceiptCheckTests() => checks.NewCode(new FactoryMethodExpression());
+        public ReceiptCheckTests() => checks.SetMainForm(new FactoryMethodExpression());
 
         /// <summary>
         /// Writes a stamped nomina12 receipt: receiver is its receiver's RFC, and paid, employee and
@@ -93,42 +93,42 @@ namespace NominaTotal.Tests
         }
 
         [Fact]
-        public void InstantiateCodeReportsAMissingEmployeeAndStampAsAnError()
+        public void CheckEmployeeAndStampReportsAMissingEmployeeAndStampAsAnError()
         {
-            var shown = Dialogs.Answer(() => checks.InstantiateCode(new ReciboNomina(Write(employee: "", stamp: ""))));
+            var shown = Dialogs.Answer(() => checks.CheckEmployeeAndStamp(new ReciboNomina(Write(employee: "", stamp: ""))));
 
             Assert.Equal(new[] { ("Error", "Falta Id del Empleado.\n\nFalta Información del TimbreFiscalDigital del Recibo de Nomina anterior.") }, shown);
         }
 
         [Fact]
-        public void RateCodeInformsWhenNothingIsMissing()
+        public void CheckPayrollInformsWhenNothingIsMissing()
         {
-            checks.DataStartLanvorixRF = new ReciboNomina(Write(receiver: "EKU9003173C9"));
+            checks.CheckedReceipt = new ReciboNomina(Write(receiver: "EKU9003173C9"));
 
-            Assert.Equal(new[] { ("Información", "") }, Dialogs.Answer(checks.RateCode));
+            Assert.Equal(new[] { ("Información", "") }, Dialogs.Answer(checks.CheckPayroll));
         }
 
         [Fact]
-        public void RateCodeReportsEachMissingPieceAsAnError()
+        public void CheckPayrollReportsEachMissingPieceAsAnError()
         {
-            checks.DataStartLanvorixRF = new ReciboNomina(Write(paid: "", employee: "NumEmpleado='A-7'"));
+            checks.CheckedReceipt = new ReciboNomina(Write(paid: "", employee: "NumEmpleado='A-7'"));
 
-            var shown = Dialogs.Answer(checks.RateCode);
+            var shown = Dialogs.Answer(checks.CheckPayroll);
 
             Assert.Equal(new[] { ("Error", "Falta Id del Empleado.\nWithout concidence rfc\nWithout payment date") }, shown);
         }
 
         [Fact]
-        public void RunCodeAsksForTheMissingRuleAndLeavesNoFormBehind()
+        public void RunPayrollFormAsksForTheMissingRuleAndLeavesNoFormBehind()
         {
             var rule = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Rules/StartContainerRule.pptx");
             File.Move(rule, rule + ".away");
             try
             {
-                var shown = Dialogs.Answer(() => checks.RunCode());
+                var shown = Dialogs.Answer(() => checks.RunPayrollForm());
 
                 Assert.Equal(new[] { ("Advertencia", "No se encontró la regla " + rule + ".") }, shown);
-                Assert.Null(typeof(ExpressionSingleton).GetField("methodSingleton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(checks));
+                Assert.Null(typeof(ExpressionSingleton).GetField("payrollForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(checks));
             }
             finally
             {
@@ -137,7 +137,7 @@ namespace NominaTotal.Tests
         }
 
         [Fact]
-        public void RunCodeReturnsTheFormTheUserAccepted()
+        public void RunPayrollFormReturnsTheFormTheUserAccepted()
         {
             FactoryMethodExpression accepted = null;
             EventHandler idle = (s, e) =>
@@ -151,7 +151,7 @@ namespace NominaTotal.Tests
             };
             Application.Idle += idle;
             IWin32Window returned;
-            try { returned = checks.RunCode(); }
+            try { returned = checks.RunPayrollForm(); }
             finally { Application.Idle -= idle; }
 
             Assert.NotNull(accepted);

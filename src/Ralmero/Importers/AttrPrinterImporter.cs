@@ -21,10 +21,10 @@ namespace Ralmero.Importers
             AcceptDocument.Visible = false;
             var m = new MenuStrip();
             m.Items.Add("Abrir recibo…", null, OpenReceipt);
-            m.Items.Add("Nómina…", null, (s, e) => ExpressionSingleton.PublishCode().RunCode());
+            m.Items.Add("Nómina…", null, (s, e) => ExpressionSingleton.Instance().RunPayrollForm());
             Controls.Add(m);
             MainMenuStrip = m;
-            ExpressionSingleton.PublishCode().NewCode(this);
+            ExpressionSingleton.Instance().SetMainForm(this);
         }
 
         private void OpenReceipt(object sender, EventArgs e)
@@ -34,19 +34,19 @@ namespace Ralmero.Importers
         }
 
         /// <summary>
-        /// Reads the payroll receipt at e and runs the receipt checks on it. A file that can't be
+        /// Reads the payroll receipt at path and runs the receipt checks on it. A file that can't be
         /// read as a receipt is told to the user.
         /// </summary>
-        internal void OpenReceipt(string e)
+        internal void OpenReceipt(string path)
         {
             try
             {
-                ImporterSingleton r = new ReciboNomina(e);
-                var c = ExpressionSingleton.PublishCode();
-                c.InstantiateCode(r);
-                c.DataStartLanvorixRF = r;
-                c.RateCode();
-                c.ExcludeCode();
+                ImporterSingleton receipt = new ReciboNomina(path);
+                var checks = ExpressionSingleton.Instance();
+                checks.CheckEmployeeAndStamp(receipt);
+                checks.CheckedReceipt = receipt;
+                checks.CheckPayroll();
+                checks.CheckComplements();
             }
             catch (Exception ex) { MessagePrinter.OnSingleton(ex.Message); }
         }
