@@ -19,9 +19,9 @@ namespace NominaTotal.Tests
         private static PublisherListener NewListener() => (PublisherListener)Activator.CreateInstance(typeof(PublisherListener), true);
 
         [Fact]
-        public void MapCodeTakesTheStoredInstanceAndSkinElseTheDefaults()
+        public void GetStartOptionsTakesTheStoredInstanceAndSkinElseTheDefaults()
         {
-            var defaults = NewListener().MapCode();
+            var defaults = NewListener().GetStartOptions();
             Assert.True(defaults.OnlyOneInstance);
             Assert.Equal(UserLookAndFeel.Default.ActiveSkinName, defaults.SkinName);
             Assert.Equal(0ul, defaults.ConfigurationVersion);
@@ -31,34 +31,34 @@ namespace NominaTotal.Tests
             Settings.Default.ConfigurationVersion = 3;
             Settings.Default.Save();
 
-            var stored = NewListener().MapCode();
+            var stored = NewListener().GetStartOptions();
             Assert.False(stored.OnlyOneInstance);
             Assert.Equal("Office 2019 Black", stored.SkinName);
             Assert.Equal(3ul, stored.ConfigurationVersion);
         }
 
         [Fact]
-        public void ViewCodeTakesTheStoredDatabaseElseTheDefaultPath()
+        public void GetDatabaseLocationTakesTheStoredDatabaseElseTheDefaultPath()
         {
-            Assert.Equal("data\\Ralmero.db", NewListener().ViewCode());
+            Assert.Equal("data\\Ralmero.db", NewListener().GetDatabaseLocation());
 
             Settings.Default.DatabaseLocation = "/srv/nomina.db";
             Settings.Default.Save();
 
-            Assert.Equal("/srv/nomina.db", NewListener().ViewCode());
+            Assert.Equal("/srv/nomina.db", NewListener().GetDatabaseLocation());
         }
 
         [Fact]
-        public void CollectCodeTakesTheStoredListsElseTheDefaults()
+        public void GetParametersTakesTheStoredListsElseTheDefaults()
         {
-            var defaults = NewListener().CollectCode();
+            var defaults = NewListener().GetParameters();
             Assert.Equal(new[] { "6", "Cancelado" }, defaults.DescarteCancelados);
             Assert.Equal("Descartes Creados", defaults.DescarteCreados);
 
             Settings.Default.Cancelados = new[] { "7" };
             Settings.Default.Save();
 
-            Assert.Equal(new[] { "7" }, NewListener().CollectCode().DescarteCancelados);
+            Assert.Equal(new[] { "7" }, NewListener().GetParameters().DescarteCancelados);
         }
 
         [Fact]
@@ -66,9 +66,9 @@ namespace NominaTotal.Tests
         {
             UserLookAndFeel.Default.SetSkinStyle("Office 2016 Colorful");
 
-            var shown = Dialogs.Answer(() => new RulesSingleton().InsertSerializer("Office 2016 Colorful"));
+            var shown = Dialogs.Answer(() => new RulesSingleton().SetText("Office 2016 Colorful"));
 
-            Assert.Equal("Office 2016 Colorful", PublisherListener.TestCode().MapCode().SkinName);
+            Assert.Equal("Office 2016 Colorful", PublisherListener.Instance().GetStartOptions().SkinName);
             Assert.Empty(shown);
         }
     }

@@ -17,16 +17,16 @@ namespace NominaTotal.Expressions
         internal static CreatorMethodExpression SelectFacade() { return null; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override BarItem ComputeSerializer() { return null; }
+        internal override BarItem CreateBarItem() { return null; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Icon AwakeSerializer() { return null; }
+        internal override Icon GetIcon() { return null; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void FindSerializer(Form form) { }
+        internal override void ReleaseForm(Form form) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void GetSerializer() { }
+        internal override void Reset() { }
 
         /// <summary>
         /// SpecialName marks this method and IncludeSerializer below as specially named members.
@@ -81,13 +81,13 @@ namespace NominaTotal.Expressions
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void CountSerializer(Form form) { }
+        internal override void LoadForm(Form form) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal override void CloneSerializer(Form form) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void InsertSerializer(string value) { }
+        internal override void SetText(string value) { }
 
         /// <summary>
         /// Turns a string into a Font. QuerySerializer below does the reverse, from Font to string.

@@ -12,13 +12,13 @@ namespace NominaTotal.Rules
 	/// </summary>
 	internal abstract class SpecificationFacadeRule
 	{
-		internal abstract BarItem ComputeSerializer();
+		internal abstract BarItem CreateBarItem();
 
-		internal abstract Icon AwakeSerializer();
+		internal abstract Icon GetIcon();
 
-		internal abstract void FindSerializer(Form p0);
+		internal abstract void ReleaseForm(Form p0);
 
-		internal abstract void GetSerializer();
+		internal abstract void Reset();
 
 		[SpecialName]
 		internal abstract int InitSerializer();
@@ -37,11 +37,11 @@ namespace NominaTotal.Rules
 		/// </summary>
 		internal abstract int? SplitterPosition { get; set; }
 
-		internal abstract void CountSerializer(Form p0);
+		internal abstract void LoadForm(Form p0);
 
 		internal abstract void CloneSerializer(Form p0);
 
-		internal abstract void InsertSerializer(string p0);
+		internal abstract void SetText(string p0);
 
 		/// <summary>
 		/// Converts a string to a Font, and QuerySerializer below converts the other way. The two

@@ -53,7 +53,7 @@ namespace Ralmero.Authentication
 
                 // Crea la ruta del archivo de configuración.
                 m_ConfigurationClass = Path.Combine
-                (Listeners.PublisherListener.TestCode().ViewCode(),
+                (Listeners.PublisherListener.Instance().GetDatabaseLocation(),
                     DispatcherService.PopSetter(11396));
             }
 

@@ -71,7 +71,7 @@ namespace Ralmero.Listeners
 
         internal string DescarteCreados { get; }
 
-        internal string[] Valour { get; }
+        internal string[] Descartes { get; }
 
         internal string[] Invalids { get; }
 
@@ -92,7 +92,7 @@ namespace Ralmero.Listeners
         {
             BrowserUrl = browserUrl;
             DescarteCreados = descarteCreados;
-            Valour = descartes;
+            Descartes = descartes;
             Invalids = invalids;
             DescarteCancelados = cancelados;
         }

@@ -8,133 +8,132 @@ using DorraTix.ElectronicDocument.CfdiData.Comprobantes;
 using At = Ralmero.NominaTotal.Properties.Resources;
 namespace Ralmero.Listeners
 {
-    /// Class: PublisherListener
     internal sealed partial class PublisherListener
     {
-        private static readonly PublisherListener managerSingleton;
-        private string tokenSingleton;
-        private string _FieldSingleton;
-        private Instances.AccountReaderInstance adapterSingleton;
-        private string m_ClassSingleton;
-        private ParameterClass serviceSingleton;
-        private bool collectionSingleton;
+        private static readonly PublisherListener instance;
+        private string employeeId;
+        private string databaseLocation;
+        private Instances.AccountReaderInstance startOptions;
+        private string templatesLocation;
+        private ParameterClass parameters;
+        private bool lanvorixRfcPass;
 
-        internal static PublisherListener TestCode() { return managerSingleton; }
+        internal static PublisherListener Instance() { return instance; }
 
         /// <summary>
         /// Loaded lazily and cached. A null, empty or whitespace value is fetched again on every
         /// call.
         /// </summary>
-        internal string PatchCode()
+        internal string GetEmployeeId()
         {
-            if (string.IsNullOrWhiteSpace(tokenSingleton))
-                tokenSingleton = Instances.ProductReaderInstance.CalcDescriptor().PatchSerializer();
-            return tokenSingleton;
+            if (string.IsNullOrWhiteSpace(employeeId))
+                employeeId = Instances.ProductReaderInstance.CalcDescriptor().GetCaption();
+            return employeeId;
         }
 
         /// <summary>
         /// Skips the settings write when the value is unchanged. Otherwise stores it under
         /// "Id_Empleado".
         /// </summary>
-        private void PrintCode(string e)
+        private void SetEmployeeId(string value)
         {
-            if (e == tokenSingleton) return;
-            tokenSingleton = e;
-            Set(NominaTotal.Properties.Settings.Default, "Id_Empleado", tokenSingleton);
+            if (value == employeeId) return;
+            employeeId = value;
+            Set(NominaTotal.Properties.Settings.Default, "Id_Empleado", employeeId);
         }
 
-        internal string ViewCode()
+        internal string GetDatabaseLocation()
         {
             // The default path is relative, so it resolves against the current working directory.
-            if (string.IsNullOrWhiteSpace(_FieldSingleton))
-                _FieldSingleton = Get(NominaTotal.Properties.Settings.Default, "DatabaseLocation", "data\\Ralmero.db");
-            return _FieldSingleton;
+            if (string.IsNullOrWhiteSpace(databaseLocation))
+                databaseLocation = Get(NominaTotal.Properties.Settings.Default, "DatabaseLocation", "data\\Ralmero.db");
+            return databaseLocation;
         }
 
-        private void UpdateCode(string e)
+        private void SetDatabaseLocation(string value)
         {
-            if (e == _FieldSingleton) return;
-            _FieldSingleton = e;
-            Set(NominaTotal.Properties.Settings.Default, "DatabaseLocation", _FieldSingleton);
+            if (value == databaseLocation) return;
+            databaseLocation = value;
+            Set(NominaTotal.Properties.Settings.Default, "DatabaseLocation", databaseLocation);
         }
 
-        internal Instances.AccountReaderInstance MapCode()
+        internal Instances.AccountReaderInstance GetStartOptions()
         {
-            if (adapterSingleton == null)
+            if (startOptions == null)
             {
                 // Defaults are version 0, single instance enabled, and the skin currently active.
-                var f = Get(NominaTotal.Properties.Settings.Default, "ConfigurationVersion", 0ul);
-                var i = Get(NominaTotal.Properties.Settings.Default, "OnlyOneInstance", true);
-                var j = Get(NominaTotal.Properties.Settings.Default, "SkinName", DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName);
-                adapterSingleton = new Instances.AccountReaderInstance(f, i, j);
+                var configurationVersion = Get(NominaTotal.Properties.Settings.Default, "ConfigurationVersion", 0ul);
+                var onlyOneInstance = Get(NominaTotal.Properties.Settings.Default, "OnlyOneInstance", true);
+                var skinName = Get(NominaTotal.Properties.Settings.Default, "SkinName", DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName);
+                startOptions = new Instances.AccountReaderInstance(configurationVersion, onlyOneInstance, skinName);
             }
-            return adapterSingleton;
+            return startOptions;
         }
 
-        private void PostCode(Instances.AccountReaderInstance e)
+        private void SetStartOptions(Instances.AccountReaderInstance value)
         {
             // Compares by reference. Reload replaces in-memory settings with the stored ones
             // before the three keys are written.
-            if (e == adapterSingleton) return;
-            adapterSingleton = e;
+            if (value == startOptions) return;
+            startOptions = value;
             NominaTotal.Properties.Settings.Default.Reload();
-            Set(NominaTotal.Properties.Settings.Default, "ConfigurationVersion", e.ConfigurationVersion);
-            Set(NominaTotal.Properties.Settings.Default, "OnlyOneInstance", e.OnlyOneInstance);
-            Set(NominaTotal.Properties.Settings.Default, "SkinName", e.SkinName);
+            Set(NominaTotal.Properties.Settings.Default, "ConfigurationVersion", value.ConfigurationVersion);
+            Set(NominaTotal.Properties.Settings.Default, "OnlyOneInstance", value.OnlyOneInstance);
+            Set(NominaTotal.Properties.Settings.Default, "SkinName", value.SkinName);
         }
 
-        internal string AddCode()
+        internal string GetTemplatesLocation()
         {
-            if (string.IsNullOrWhiteSpace(m_ClassSingleton))
+            if (string.IsNullOrWhiteSpace(templatesLocation))
             {
                 // The default template sits beside the executing assembly, not the working
                 // directory.
-                var f = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-                m_ClassSingleton = Get(NominaTotal.Properties.Settings.Default, "TemplatesLocation", Path.Combine(f, "StartContainer.docx"));
+                var folder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                templatesLocation = Get(NominaTotal.Properties.Settings.Default, "TemplatesLocation", Path.Combine(folder, "StartContainer.docx"));
             }
-            return m_ClassSingleton;
+            return templatesLocation;
         }
 
-        private void ListCode(string e)
+        private void SetTemplatesLocation(string value)
         {
-            if (e == m_ClassSingleton) return;
-            m_ClassSingleton = e;
-            Set(NominaTotal.Properties.Settings.Default, "TemplatesLocation", m_ClassSingleton);
+            if (value == templatesLocation) return;
+            templatesLocation = value;
+            Set(NominaTotal.Properties.Settings.Default, "TemplatesLocation", templatesLocation);
         }
 
-        internal ParameterClass CollectCode()
+        internal ParameterClass GetParameters()
         {
-            if (serviceSingleton == null)
+            if (parameters == null)
             {
-                var f = Get(NominaTotal.Properties.Settings.Default, "BrowserUrl", "https://portal.example/selection-search?iduser={iduser}");
-                var o = GetArray(NominaTotal.Properties.Settings.Default, "Invalids", new string[] { "Invalida", "InvÃ¡lida", "Declárala", "0" });
-                var n = GetArray(NominaTotal.Properties.Settings.Default, "Descartes", new string[] { "Loading_0.png", "Loading_1.png", "Loading_2.png", "Loading_3.png" });
-                var i = Get(NominaTotal.Properties.Settings.Default, "DescarteCreados", "Descartes Creados");
-                var j = GetArray(NominaTotal.Properties.Settings.Default, "Cancelados", new string[] { "6", "Cancelado" });
-                serviceSingleton = new ParameterClass(f, i, ref n, ref o, ref j);
+                var browserUrl = Get(NominaTotal.Properties.Settings.Default, "BrowserUrl", "https://portal.example/selection-search?iduser={iduser}");
+                var invalids = GetArray(NominaTotal.Properties.Settings.Default, "Invalids", new string[] { "Invalida", "InvÃ¡lida", "Declárala", "0" });
+                var descartes = GetArray(NominaTotal.Properties.Settings.Default, "Descartes", new string[] { "Loading_0.png", "Loading_1.png", "Loading_2.png", "Loading_3.png" });
+                var descarteCreados = Get(NominaTotal.Properties.Settings.Default, "DescarteCreados", "Descartes Creados");
+                var cancelados = GetArray(NominaTotal.Properties.Settings.Default, "Cancelados", new string[] { "6", "Cancelado" });
+                parameters = new ParameterClass(browserUrl, descarteCreados, ref descartes, ref invalids, ref cancelados);
             }
-            return serviceSingleton;
+            return parameters;
         }
 
-        private void CreateCode(ParameterClass e)
+        private void SetParameters(ParameterClass value)
         {
             // Writes all five keys only when a different object is passed.
-            if (e == serviceSingleton) return;
-            serviceSingleton = e;
-            Set(NominaTotal.Properties.Settings.Default, "Descartes", serviceSingleton.Valour);
-            Set(NominaTotal.Properties.Settings.Default, "BrowserUrl", serviceSingleton.BrowserUrl);
-            Set(NominaTotal.Properties.Settings.Default, "DescarteCreados", serviceSingleton.DescarteCreados);
-            Set(NominaTotal.Properties.Settings.Default, "Invalids", serviceSingleton.Invalids);
-            Set(NominaTotal.Properties.Settings.Default, "Cancelados", serviceSingleton.DescarteCancelados);
+            if (value == parameters) return;
+            parameters = value;
+            Set(NominaTotal.Properties.Settings.Default, "Descartes", parameters.Descartes);
+            Set(NominaTotal.Properties.Settings.Default, "BrowserUrl", parameters.BrowserUrl);
+            Set(NominaTotal.Properties.Settings.Default, "DescarteCreados", parameters.DescarteCreados);
+            Set(NominaTotal.Properties.Settings.Default, "Invalids", parameters.Invalids);
+            Set(NominaTotal.Properties.Settings.Default, "Cancelados", parameters.DescarteCancelados);
         }
 
-        internal bool InterruptCode() => collectionSingleton;
+        internal bool GetLanvorixRfcPass() => lanvorixRfcPass;
 
-        private void FlushCode(bool e)
+        private void SetLanvorixRfcPass(bool value)
         {
-            if (e == InterruptCode()) return;
-            collectionSingleton = e;
-            Set(NominaTotal.Properties.Settings.Default, "LanvorixRfcPass", e);
+            if (value == GetLanvorixRfcPass()) return;
+            lanvorixRfcPass = value;
+            Set(NominaTotal.Properties.Settings.Default, "LanvorixRfcPass", value);
         }
 
         /// <summary>
@@ -142,10 +141,10 @@ namespace Ralmero.Listeners
         /// visible splash screen and then publishes whether the FactoryMethodExpression form closed
         /// with OK. If no such form is open, it publishes false.
         /// </summary>
-        internal void ChangeCode()
+        internal void CopyActiveSkin()
         {
-            MapCode().SkinName = DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName;
-            InterruptCode();
+            GetStartOptions().SkinName = DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName;
+            GetLanvorixRfcPass();
 
             if (SplashScreenManager.Default != null && SplashScreenManager.Default.IsSplashFormVisible) SplashScreenManager.CloseForm(false);
 
@@ -158,7 +157,7 @@ namespace Ralmero.Listeners
         {
             DispatcherService.CollectSetter();
             ComposerService.InitializeService();
-            managerSingleton = new PublisherListener();
+            instance = new PublisherListener();
         }
 
         private PublisherListener() { }

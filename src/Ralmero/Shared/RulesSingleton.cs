@@ -14,39 +14,39 @@ namespace Ralmero.Shared
 {
     internal sealed class RulesSingleton : States.ProductDescriptor
     {
-        internal override BarItem ComputeSerializer() { return null; }
+        internal override BarItem CreateBarItem() { return null; }
 
-        internal override Icon AwakeSerializer() { return null; }
+        internal override Icon GetIcon() { return null; }
 
-        internal override void CountSerializer(Form e) { }
+        internal override void LoadForm(Form e) { }
 
-        internal override void ChangeSerializer(Form e) { }
+        internal override void UpdateForm(Form e) { }
 
         /// <summary>
-        /// ChangeCode runs first, so the stored skin and splash state are updated before the
+        /// CopyActiveSkin runs first, so the stored skin and splash state are updated before the
         /// comparison. The comparison ignores case under the current culture.
         /// </summary>
-        internal override void InsertSerializer(string e)
+        internal override void SetText(string e)
         {
-            PublisherListener.TestCode().ChangeCode();
-            if (!DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.TestCode().MapCode().SkinName, StringComparison.CurrentCultureIgnoreCase)) RestartExceptionMock.StartSingleton(UpdateUnit.UserSkinChanged, "Es necesario reiniciar la aplicación para aplicar el cambio de tema visual.");
+            PublisherListener.Instance().CopyActiveSkin();
+            if (!DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.Instance().GetStartOptions().SkinName, StringComparison.CurrentCultureIgnoreCase)) RestartExceptionMock.StartSingleton(UpdateUnit.UserSkinChanged, "Es necesario reiniciar la aplicación para aplicar el cambio de tema visual.");
         }
 
-        internal override void TestSerializer(BarItem e, ByteStreamWriterState f) { }
+        internal override void ConfigureBarItem(BarItem e, ByteStreamWriterState f) { }
 
-        internal override void FindSerializer(Form e) { }
+        internal override void ReleaseForm(Form e) { }
 
         /// <summary>
         /// The default value is the enum's zero member.
         /// </summary>
-        internal override BarItemVisibility ResolveSerializer() => default;
+        internal override BarItemVisibility GetVisibility() => default;
 
-        internal override void GetSerializer() { }
+        internal override void Reset() { }
 
         /// <summary>
         /// The text comes from PopSetter and is not cached here.
         /// </summary>
-        internal override string PatchSerializer()
+        internal override string GetCaption()
         {
             return DispatcherService.PopSetter(2602);
         }

@@ -12,16 +12,16 @@ namespace Ralmero.States
     internal abstract class ProductDescriptor
     {
         #region Abstract Methods
-        internal abstract BarItem ComputeSerializer();
-        internal abstract Icon AwakeSerializer();
-        internal abstract void CountSerializer(Form form);
-        internal abstract void ChangeSerializer(Form form);
-        internal abstract void InsertSerializer(string text);
-        internal abstract void TestSerializer(BarItem item, ByteStreamWriterState state);
-        internal abstract void FindSerializer(Form form);
-        internal abstract BarItemVisibility ResolveSerializer();
-        internal abstract void GetSerializer();
-        internal abstract string PatchSerializer();
+        internal abstract BarItem CreateBarItem();
+        internal abstract Icon GetIcon();
+        internal abstract void LoadForm(Form form);
+        internal abstract void UpdateForm(Form form);
+        internal abstract void SetText(string text);
+        internal abstract void ConfigureBarItem(BarItem item, ByteStreamWriterState state);
+        internal abstract void ReleaseForm(Form form);
+        internal abstract BarItemVisibility GetVisibility();
+        internal abstract void Reset();
+        internal abstract string GetCaption();
         #endregion
         //------------------------------------------------------------
         protected ProductDescriptor()

@@ -14,8 +14,6 @@ using DorraTix.ElectronicDocument.CfdiData.Comprobantes;
 namespace Ralmero.Templates
 {
 
-    /// Class: ExpressionSingleton
-    /// Base Class(es): Ralmero.Importers.InitializerPrinterImporter
     internal sealed class ExpressionSingleton : InitializerPrinterImporter
     {
         private readonly List<ImporterSingleton> m_InterceptorSingleton;

@@ -31,7 +31,7 @@ namespace Ralmero.Templates
             ExceptionCodeMock.StartSingleton(UpdateUnit.ApplicationStart, DispatcherService.PopSetter(2988));
             Global.ConnectGlobal(true);
             Global.PrepareGlobal(true);
-            PublisherListener.TestCode().ChangeCode();
+            PublisherListener.Instance().CopyActiveSkin();
 
             // Formatting culture and UI culture are set to the same name before any form exists.
             Thread.CurrentThread.CurrentCulture = new CultureInfo(DispatcherService.PopSetter(76));
@@ -47,14 +47,14 @@ namespace Ralmero.Templates
             LicenseManager.Validate(typeof(ComposerContainerSchema));
             ClassPrinter.TestDescriptor(Resources.help12, Resources.information16);
 
-            if (string.IsNullOrWhiteSpace(PublisherListener.TestCode().MapCode().SkinName))
+            if (string.IsNullOrWhiteSpace(PublisherListener.Instance().GetStartOptions().SkinName))
                 UserLookAndFeel.Default.SetSkinStyle(ExceptionCodeMock.InsertSingleton());
             else
             {
-                UserLookAndFeel.Default.SetSkinStyle(PublisherListener.TestCode().MapCode().SkinName);
+                UserLookAndFeel.Default.SetSkinStyle(PublisherListener.Instance().GetStartOptions().SkinName);
                 // CustomizePrototype always returns true, so a stored skin is always replaced by
                 // InsertSingleton's.
-                if (CustomizePrototype() || !UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.TestCode().MapCode().SkinName, StringComparison.CurrentCultureIgnoreCase))
+                if (CustomizePrototype() || !UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.Instance().GetStartOptions().SkinName, StringComparison.CurrentCultureIgnoreCase))
                     UserLookAndFeel.Default.SetSkinStyle(ExceptionCodeMock.InsertSingleton());
             }
 
@@ -62,7 +62,7 @@ namespace Ralmero.Templates
             // another instance already holds it, unless OnlyOneInstance is off.
             using (var mutex = new Mutex(true, DispatcherService.PopSetter(2992), out bool createdNew))
             {
-                if (createdNew || !PublisherListener.TestCode().MapCode().OnlyOneInstance)
+                if (createdNew || !PublisherListener.Instance().GetStartOptions().OnlyOneInstance)
                 {
                     using (var bl = SetterReaderInstance.QueryReader(DispatcherService.PopSetter(2996)))
                     {
