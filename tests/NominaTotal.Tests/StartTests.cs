@@ -38,13 +38,13 @@ namespace NominaTotal.Tests
 
             Assert.Equal("Nómina Total", title);
             Assert.Empty(Application.OpenForms.OfType<AttrPrinterImporter>());
-            Assert.Equal(ExceptionCodeMock.InsertSingleton(), UserLookAndFeel.Default.ActiveSkinName);
+            Assert.Equal(ExceptionCodeMock.DefaultSkinName(), UserLookAndFeel.Default.ActiveSkinName);
         }
 
         [Fact]
         public void AnotherRunningInstanceIsToldToTheUser()
         {
-            var shown = Dialogs.Answer(() => ContainerPrinter.ReflectDescriptor(ContainerPrinter.SerializerReaderInstance.ExistsWillstarRestart));
+            var shown = Dialogs.Answer(() => ContainerPrinter.Tell(ContainerPrinter.SerializerReaderInstance.ExistsWillstarRestart));
 
             Assert.Equal(new[] { ("Advertencia", "Nómina Total ya se está ejecutando.") }, shown);
         }

@@ -48,10 +48,10 @@ namespace NominaTotal.Expressions
 
         internal UserData User { get; private set; }
 
-        internal void PlayStartDate(int employeeId, string cadenaOriginal, string receiver, bool xsmTest, string xml, DescarteTipo tipo, string reference, int tipoXml)
+        internal void ShowReceipt(int employeeId, string cadenaOriginal, string receiver, bool xsmTest, string xml, DescarteTipo tipo, string reference, int tipoXml)
             => Text = string.Format("{0} - {1}", receiver, employeeId);
 
-        internal void WaitDate(UserData user, bool first, bool certificate, bool second, bool third, bool fourth, bool fifth) => User = user;
+        internal void SetUser(UserData user, bool first, bool certificate, bool second, bool third, bool fourth, bool fifth) => User = user;
 
         internal void PlayInvertedDate() { }
 

@@ -9,11 +9,11 @@ namespace NominaTotal.Mocks
     /// </summary>
     internal static class ExceptionCodeMock
     {
-        internal static void StartSingleton(UpdateUnit e, string f) => Trace.TraceInformation("{0}: {1}", e, f);
+        internal static void Record(UpdateUnit e, string f) => Trace.TraceInformation("{0}: {1}", e, f);
 
         /// <summary>
         /// The skin the program starts with.
         /// </summary>
-        internal static string InsertSingleton() => "DevExpress Style";
+        internal static string DefaultSkinName() => "DevExpress Style";
     }
 }

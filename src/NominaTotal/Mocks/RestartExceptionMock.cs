@@ -8,10 +8,10 @@ namespace NominaTotal.Mocks
     /// </summary>
     internal static class RestartExceptionMock
     {
-        internal static void StartSingleton(UpdateUnit e, string f)
+        internal static void Tell(UpdateUnit e, string f)
         {
-            ExceptionCodeMock.StartSingleton(e, f);
-            MessagePrinter.InformationCode(f);
+            ExceptionCodeMock.Record(e, f);
+            MessagePrinter.ShowInformation(f);
         }
     }
 }

@@ -7,6 +7,6 @@ namespace Ralmero.Instances
         /// <summary>
         /// The address of the service, from the stored preferences.
         /// </summary>
-        internal static string ReflectCode => PublisherListener.Instance().GetParameters().BrowserUrl;
+        internal static string BrowserUrl => PublisherListener.Instance().GetParameters().BrowserUrl;
     }
 }

@@ -17,7 +17,7 @@ internal static partial class ClassPrinter
     /// <summary>
     /// The rule stored at e, relative to the program's folder.
     /// </summary>
-    internal static ContainerRule StartCode(string e) => new ContainerRule(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, e));
+    internal static ContainerRule GetRule(string e) => new ContainerRule(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, e));
 
     /// <summary>
     /// The attributes of the elements in e, by name; e picks the elements by name and f the
@@ -67,7 +67,7 @@ internal static partial class ClassPrinter
         /// </summary>
         internal void RequestRule(bool e)
         {
-            if (e) MessagePrinter.WarningDescriptor(string.Format("No se encontró la regla {0}.", path));
+            if (e) MessagePrinter.ShowWarning(string.Format("No se encontró la regla {0}.", path));
         }
     }
 }

@@ -13,12 +13,12 @@ namespace Ralmero.Maps
             ExistsWillstarRestart
         }
 
-        internal static void ReflectDescriptor(SerializerReaderInstance e)
+        internal static void Tell(SerializerReaderInstance e)
         {
             switch (e)
             {
                 case SerializerReaderInstance.ExistsWillstarRestart:
-                    MessagePrinter.WarningDescriptor("Nómina Total ya se está ejecutando.");
+                    MessagePrinter.ShowWarning("Nómina Total ya se está ejecutando.");
                     break;
             }
         }

@@ -11,17 +11,17 @@ namespace Ralmero.Maps
         /// <summary>
         /// Shows the message of a failure.
         /// </summary>
-        internal static void OnSingleton(string e) => ExceptionDescriptor(e);
+        internal static void ShowFailure(string e) => ShowError(e);
 
-        internal static void ExceptionDescriptor(string e) => XtraMessageBox.Show(e, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        internal static void ShowError(string e) => XtraMessageBox.Show(e, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-        internal static void InformationCode(string e) => XtraMessageBox.Show(e, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        internal static void ShowInformation(string e) => XtraMessageBox.Show(e, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-        internal static void WarningDescriptor(string e) => XtraMessageBox.Show(e, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        internal static void ShowWarning(string e) => XtraMessageBox.Show(e, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
         /// <summary>
         /// Tells the user that the program has to start again.
         /// </summary>
-        internal static void RestartVisitorBySerializerTest() => WarningDescriptor("Es necesario reiniciar la aplicación.");
+        internal static void AskForRestart() => ShowWarning("Es necesario reiniciar la aplicación.");
     }
 }

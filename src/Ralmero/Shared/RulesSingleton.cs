@@ -29,7 +29,7 @@ namespace Ralmero.Shared
         internal override void SetText(string e)
         {
             PublisherListener.Instance().CopyActiveSkin();
-            if (!DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.Instance().GetStartOptions().SkinName, StringComparison.CurrentCultureIgnoreCase)) RestartExceptionMock.StartSingleton(UpdateUnit.UserSkinChanged, "Es necesario reiniciar la aplicación para aplicar el cambio de tema visual.");
+            if (!DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.Instance().GetStartOptions().SkinName, StringComparison.CurrentCultureIgnoreCase)) RestartExceptionMock.Tell(UpdateUnit.UserSkinChanged, "Es necesario reiniciar la aplicación para aplicar el cambio de tema visual.");
         }
 
         internal override void ConfigureBarItem(BarItem e, ByteStreamWriterState f) { }

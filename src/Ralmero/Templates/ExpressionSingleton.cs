@@ -35,7 +35,7 @@ namespace Ralmero.Templates
 
             try
             {
-                var v = ClassPrinter.StartCode("Rules/StartContainerRule.pptx");
+                var v = ClassPrinter.GetRule("Rules/StartContainerRule.pptx");
                 v.Interrupted = MailerFacadeModel.CreateModel;
                 v.Published = global::NominaTotal.Rules.CreatorFacadeRule.TestDescriptor;
 
@@ -50,7 +50,7 @@ namespace Ralmero.Templates
                 // instead of rethrown.
                 HideForm(payrollForm);
                 HideForm(MainForm);
-                MessagePrinter.OnSingleton(ex.Message);
+                MessagePrinter.ShowFailure(ex.Message);
             }
             finally
             {
@@ -105,8 +105,8 @@ namespace Ralmero.Templates
                     receipt.EmployeeId > 0 && receipt.CadenaOriginalComplemento != null ? "Si Ok" : null,
                 };
                 var t = JoinFindings(new List<string>(a), 2);
-                if (t.Length > r - 3) MessagePrinter.ExceptionDescriptor(t);
-                else MessagePrinter.InformationCode(t);
+                if (t.Length > r - 3) MessagePrinter.ShowError(t);
+                else MessagePrinter.ShowInformation(t);
                 if (t.Length > r - 3) ShowOnMainForm(receipt);
 
                 // Needs a live MainForm and a length of exactly 10. Any other case falls back to
@@ -114,7 +114,7 @@ namespace Ralmero.Templates
                 if (MainForm != null && !MainForm.IsDisposed && t.Length == r) MainForm.PlayInvertedDate();
                 else if (t.Length <= r - 3) ShowOnMainForm(receipt);
             }
-            catch (Exception ex) { MessagePrinter.OnSingleton(ex.Message); }
+            catch (Exception ex) { MessagePrinter.ShowFailure(ex.Message); }
         }
 
         internal void ShowOnMainForm(ImporterSingleton receipt)
@@ -122,7 +122,7 @@ namespace Ralmero.Templates
             // Picks the complement whose first node is nomina12:Nomina. With no such complement,
             // nomina is null and both later values default to 0.
             var nomina = ReadNomina(receipt.Cfdi?.Complement?.FirstOrDefault(t => t?.Any != null && t.Any.Length > 0 && t.Any[0].Name == "nomina12:Nomina")?.Any);
-            MainForm.PlayStartDate(
+            MainForm.ShowReceipt(
                     receipt.EmployeeId,
                     receipt.CadenaOriginalComplemento,
                     receipt.Receiver,
@@ -133,11 +133,11 @@ namespace Ralmero.Templates
                     nomina?.Version ?? 0);
             // LimiteRegistroPatronalTaxpayerRegistry sets two of these flags at once. Keep the
             // argument order matching the parameter order.
-            MainForm.WaitDate(
+            MainForm.SetUser(
                     new UserData
                     {
                         UserName = receipt.TaxpayerRegistry,
-                        ApiUrl = HyperCreatorSingleton.ReflectCode
+                        ApiUrl = HyperCreatorSingleton.BrowserUrl
                     },
                     false,
                     receipt.Certificate != null,
@@ -151,11 +151,11 @@ namespace Ralmero.Templates
 
             // At most one message is shown per call. CodigoPostalNomina asks for a restart instead
             // of a warning, and other codes show nothing.
-            if (receipt.Descarte.rojo == EtecKeys.MensajeNo.CodigoPostalNomina) MessagePrinter.RestartVisitorBySerializerTest();
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.VersionCFDIbasedValidator) MessagePrinter.WarningDescriptor(EtecKeys.VersionCFDIbasedValidator);
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.FechaFacturacionMenorFechaCertificado) MessagePrinter.WarningDescriptor(EtecKeys.FechaFacturacionMenorFechaCertificado);
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.SucursalCfdiIncorrecta) MessagePrinter.WarningDescriptor(EtecKeys.SucursalCfdiIncorrecta);
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry) MessagePrinter.WarningDescriptor(EtecKeys.LimiteRegistroPatronalTaxpayerRegistry);
+            if (receipt.Descarte.rojo == EtecKeys.MensajeNo.CodigoPostalNomina) MessagePrinter.AskForRestart();
+            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.VersionCFDIbasedValidator) MessagePrinter.ShowWarning(EtecKeys.VersionCFDIbasedValidator);
+            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.FechaFacturacionMenorFechaCertificado) MessagePrinter.ShowWarning(EtecKeys.FechaFacturacionMenorFechaCertificado);
+            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.SucursalCfdiIncorrecta) MessagePrinter.ShowWarning(EtecKeys.SucursalCfdiIncorrecta);
+            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry) MessagePrinter.ShowWarning(EtecKeys.LimiteRegistroPatronalTaxpayerRegistry);
         }
 
         /// <summary>
@@ -179,8 +179,8 @@ namespace Ralmero.Templates
             };
 
             var t = JoinFindings(new List<string>(a));
-            if (t.Length > r - 3) MessagePrinter.ExceptionDescriptor(t);
-            else MessagePrinter.InformationCode(t);
+            if (t.Length > r - 3) MessagePrinter.ShowError(t);
+            else MessagePrinter.ShowInformation(t);
         }
 
         /// <summary>
@@ -217,8 +217,8 @@ namespace Ralmero.Templates
             };
 
             var s = JoinFindings(new List<string>(p));
-            if (s.Length == r) MessagePrinter.InformationCode(s);
-            else MessagePrinter.ExceptionDescriptor(s);
+            if (s.Length == r) MessagePrinter.ShowInformation(s);
+            else MessagePrinter.ShowError(s);
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace Ralmero.Templates
         {
             // Exits before anything else when this check fails.
             if (!DispatcherService.ForgotSetter(348)) return;
-            ExceptionCodeMock.StartSingleton(UpdateUnit.ApplicationStart, DispatcherService.PopSetter(2988));
+            ExceptionCodeMock.Record(UpdateUnit.ApplicationStart, DispatcherService.PopSetter(2988));
             Global.ConnectGlobal(true);
             Global.PrepareGlobal(true);
             PublisherListener.Instance().CopyActiveSkin();
@@ -48,14 +48,14 @@ namespace Ralmero.Templates
             ClassPrinter.TestDescriptor(Resources.help12, Resources.information16);
 
             if (string.IsNullOrWhiteSpace(PublisherListener.Instance().GetStartOptions().SkinName))
-                UserLookAndFeel.Default.SetSkinStyle(ExceptionCodeMock.InsertSingleton());
+                UserLookAndFeel.Default.SetSkinStyle(ExceptionCodeMock.DefaultSkinName());
             else
             {
                 UserLookAndFeel.Default.SetSkinStyle(PublisherListener.Instance().GetStartOptions().SkinName);
                 // CustomizePrototype always returns true, so a stored skin is always replaced by
-                // InsertSingleton's.
+                // DefaultSkinName's.
                 if (CustomizePrototype() || !UserLookAndFeel.Default.ActiveSkinName.Equals(PublisherListener.Instance().GetStartOptions().SkinName, StringComparison.CurrentCultureIgnoreCase))
-                    UserLookAndFeel.Default.SetSkinStyle(ExceptionCodeMock.InsertSingleton());
+                    UserLookAndFeel.Default.SetSkinStyle(ExceptionCodeMock.DefaultSkinName());
             }
 
             // The named mutex is held until Application.Run returns. createdNew is false when
@@ -76,7 +76,7 @@ namespace Ralmero.Templates
                     }
                 }
                 else
-                    ContainerPrinter.ReflectDescriptor(ContainerPrinter.SerializerReaderInstance.ExistsWillstarRestart);
+                    ContainerPrinter.Tell(ContainerPrinter.SerializerReaderInstance.ExistsWillstarRestart);
             }
         }
 
