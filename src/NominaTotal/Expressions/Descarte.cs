@@ -1,10 +1,10 @@
 namespace NominaTotal.Expressions
 {
     /// <summary>
-    /// Why a payroll receipt was set aside: rojo is its rejection message.
+    /// Why a payroll receipt was set aside: mensaje is its rejection message.
     /// </summary>
     internal struct Descarte
     {
-        internal EtecKeys.MensajeNo rojo;
+        internal EtecKeys.MensajeNo mensaje;
     }
 }

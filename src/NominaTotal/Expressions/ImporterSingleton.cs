@@ -14,13 +14,13 @@ namespace NominaTotal.Expressions
         /// Obtiene la página de la cinta asociada a este singleton.
         /// </summary>
         /// <returns>La página de la cinta asociada a este singleton.</returns>
-        RibbonPage PostSerializer();
+        RibbonPage GetRibbonPage();
 
         /// <summary>
         /// Obtiene el control asociado a este singleton.
         /// </summary>
         /// <returns>El control asociado a este singleton.</returns>
-        Control PopSerializer();
+        Control GetControl();
 
         /// <summary>
         /// Declared with no parameters or result, so implementers act only on their own state.

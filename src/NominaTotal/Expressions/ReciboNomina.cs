@@ -47,9 +47,9 @@ namespace NominaTotal.Expressions
 
         public string Reference { get; }
 
-        public RibbonPage PostSerializer() => null;
+        public RibbonPage GetRibbonPage() => null;
 
-        public Control PopSerializer() => null;
+        public Control GetControl() => null;
 
         public void AddSerializer() { }
     }

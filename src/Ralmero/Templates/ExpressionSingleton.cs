@@ -141,21 +141,21 @@ namespace Ralmero.Templates
                     },
                     false,
                     receipt.Certificate != null,
-                    receipt.Descarte.rojo == EtecKeys.MensajeNo.VersionCFDIbasedValidator ||
-                    receipt.Descarte.rojo == EtecKeys.MensajeNo.FechaFacturacionMenorFechaCertificado,
-                    receipt.Descarte.rojo == EtecKeys.MensajeNo.SucursalCfdiIncorrecta ||
-                    receipt.Descarte.rojo == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry,
+                    receipt.Descarte.mensaje == EtecKeys.MensajeNo.VersionCFDIbasedValidator ||
+                    receipt.Descarte.mensaje == EtecKeys.MensajeNo.FechaFacturacionMenorFechaCertificado,
+                    receipt.Descarte.mensaje == EtecKeys.MensajeNo.SucursalCfdiIncorrecta ||
+                    receipt.Descarte.mensaje == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry,
                     false,
-                    receipt.Descarte.rojo == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry ||
-                    receipt.Descarte.rojo == EtecKeys.MensajeNo.CodigoPostalNomina);
+                    receipt.Descarte.mensaje == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry ||
+                    receipt.Descarte.mensaje == EtecKeys.MensajeNo.CodigoPostalNomina);
 
             // At most one message is shown per call. CodigoPostalNomina asks for a restart instead
             // of a warning, and other codes show nothing.
-            if (receipt.Descarte.rojo == EtecKeys.MensajeNo.CodigoPostalNomina) MessagePrinter.AskForRestart();
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.VersionCFDIbasedValidator) MessagePrinter.ShowWarning(EtecKeys.VersionCFDIbasedValidator);
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.FechaFacturacionMenorFechaCertificado) MessagePrinter.ShowWarning(EtecKeys.FechaFacturacionMenorFechaCertificado);
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.SucursalCfdiIncorrecta) MessagePrinter.ShowWarning(EtecKeys.SucursalCfdiIncorrecta);
-            else if (receipt.Descarte.rojo == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry) MessagePrinter.ShowWarning(EtecKeys.LimiteRegistroPatronalTaxpayerRegistry);
+            if (receipt.Descarte.mensaje == EtecKeys.MensajeNo.CodigoPostalNomina) MessagePrinter.AskForRestart();
+            else if (receipt.Descarte.mensaje == EtecKeys.MensajeNo.VersionCFDIbasedValidator) MessagePrinter.ShowWarning(EtecKeys.VersionCFDIbasedValidator);
+            else if (receipt.Descarte.mensaje == EtecKeys.MensajeNo.FechaFacturacionMenorFechaCertificado) MessagePrinter.ShowWarning(EtecKeys.FechaFacturacionMenorFechaCertificado);
+            else if (receipt.Descarte.mensaje == EtecKeys.MensajeNo.SucursalCfdiIncorrecta) MessagePrinter.ShowWarning(EtecKeys.SucursalCfdiIncorrecta);
+            else if (receipt.Descarte.mensaje == EtecKeys.MensajeNo.LimiteRegistroPatronalTaxpayerRegistry) MessagePrinter.ShowWarning(EtecKeys.LimiteRegistroPatronalTaxpayerRegistry);
         }
 
         /// <summary>
