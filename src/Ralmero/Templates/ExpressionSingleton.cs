@@ -95,24 +95,24 @@ namespace Ralmero.Templates
         {
             try
             {
-                // r sets two thresholds. A length above 7 (r - 3) takes the exception path and
-                // calls ShowOnMainForm. Only a length of exactly 10 lets the inverted date play.
-                const int r = 10;
-                var a = new []
+                // limit sets two thresholds. A length above 7 (limit - 3) takes the exception path
+                // and calls ShowOnMainForm. Only a length of exactly 10 lets the inverted date play.
+                const int limit = 10;
+                var findings = new []
                 {
                     receipt.EmployeeId <= 0 ? "Falta Id del Empleado." : null,
                     receipt.CadenaOriginalComplemento == null ? "Falta Información del TimbreFiscalDigital del Recibo de Nomina anterior." : null,
                     receipt.EmployeeId > 0 && receipt.CadenaOriginalComplemento != null ? "Si Ok" : null,
                 };
-                var t = JoinFindings(new List<string>(a), 2);
-                if (t.Length > r - 3) MessagePrinter.ShowError(t);
-                else MessagePrinter.ShowInformation(t);
-                if (t.Length > r - 3) ShowOnMainForm(receipt);
+                var text = JoinFindings(new List<string>(findings), 2);
+                if (text.Length > limit - 3) MessagePrinter.ShowError(text);
+                else MessagePrinter.ShowInformation(text);
+                if (text.Length > limit - 3) ShowOnMainForm(receipt);
 
                 // Needs a live MainForm and a length of exactly 10. Any other case falls back to
                 // ShowOnMainForm, unless the exception path above has already called it.
-                if (MainForm != null && !MainForm.IsDisposed && t.Length == r) MainForm.PlayInvertedDate();
-                else if (t.Length <= r - 3) ShowOnMainForm(receipt);
+                if (MainForm != null && !MainForm.IsDisposed && text.Length == limit) MainForm.PlayInvertedDate();
+                else if (text.Length <= limit - 3) ShowOnMainForm(receipt);
             }
             catch (Exception ex) { MessagePrinter.ShowFailure(ex.Message); }
         }
@@ -159,15 +159,15 @@ namespace Ralmero.Templates
         }
 
         /// <summary>
-        /// Seven checks against the receipt, with the message threshold at r - 3 = 5. A missing
-        /// nomina12:Nomina complement yields a message for every attribute check. A null
+        /// Seven checks against the receipt, with the message threshold at limit - 3 = 5. A
+        /// missing nomina12:Nomina complement yields a message for every attribute check. A null
         /// CheckedReceipt makes `null &lt;= 0` false, so there is no Id message, and it makes
         /// both RFCs null and therefore equal.
         /// </summary>
         internal void CheckPayroll()
         {
-            const int r = 8;
-            var a = new []
+            const int limit = 8;
+            var findings = new []
             {
                 CheckedReceipt?.EmployeeId <= 0 ? "Falta Id del Empleado." : null,
                 CheckedReceipt?.Cfdi?.Emisor?.Rfc != CheckedReceipt?.Cfdi?.Receptor?.Rfc ? "Without concidence rfc" : null,
@@ -178,47 +178,47 @@ namespace Ralmero.Templates
                 CheckedReceipt?.Cfdi?.Complement?.FirstOrDefault(t => t?.Any != null && t.Any.Length > 0 && t.Any[0].Name == "nomina12:Nomina")?.Any[0]?.Attributes["NumDiasPagados"] == null ? "Without number of days remunerated" : null,
             };
 
-            var t = JoinFindings(new List<string>(a));
-            if (t.Length > r - 3) MessagePrinter.ShowError(t);
-            else MessagePrinter.ShowInformation(t);
+            var text = JoinFindings(new List<string>(findings));
+            if (text.Length > limit - 3) MessagePrinter.ShowError(text);
+            else MessagePrinter.ShowInformation(text);
         }
 
         /// <summary>
-        /// Eleven checks, matching r. Only a result length of exactly 11 gives the information
+        /// Eleven checks, matching limit. Only a result length of exactly 11 gives the information
         /// message; anything else is reported as an exception.
         /// </summary>
         internal void CheckComplements()
         {
-            const int r = 11;
-            var a = new List<string>();
-            var t = CheckedReceipt?.Cfdi?.Complement?.Where(o => o?.Any != null);
-            var n = CheckedReceipt?.Cfdi?.Complement?.FirstOrDefault(o => o?.Any != null && o.Any.Length > 0 && o.Any[0].Name == "nomina12:Nomina");
-            var d = n?.Any[0]?.ChildNodes.ToDictionary("*", "*");
-            if (t != null)
-                foreach (var o in t)
+            const int limit = 11;
+            var uuids = new List<string>();
+            var complements = CheckedReceipt?.Cfdi?.Complement?.Where(o => o?.Any != null);
+            var nomina = CheckedReceipt?.Cfdi?.Complement?.FirstOrDefault(o => o?.Any != null && o.Any.Length > 0 && o.Any[0].Name == "nomina12:Nomina");
+            var totals = nomina?.Any[0]?.ChildNodes.ToDictionary("*", "*");
+            if (complements != null)
+                foreach (var o in complements)
                     if (o.Any.Length > 0 && o.Any[0].Name == "tfd:TimbreFiscalDigital")
-                        a.Add(o.Any[0]?.Attributes["UUID"]?.Value);
-            var i = a.Distinct().Except(new List<string> { null });
-            // A null t makes `t?.Count() <= 1` false, so there is no message. The subsidy check
-            // fires only when both TotalOtrosPagos and SubsidioAlEmpleo are missing.
-            var p = new[]
+                        uuids.Add(o.Any[0]?.Attributes["UUID"]?.Value);
+            var distinctUuids = uuids.Distinct().Except(new List<string> { null });
+            // A null complements makes `complements?.Count() <= 1` false, so there is no message.
+            // The subsidy check fires only when both TotalOtrosPagos and SubsidioAlEmpleo are missing.
+            var findings = new[]
             {
                 CheckedReceipt?.EmployeeId <= 0 ? "Without Id of employee." : null,
-                n?.Any[0]?.Attributes["Serie"] == null ? "Without manufacturing series." : null,
-                n?.Any[0]?.Attributes["Folio"] == null ? "Without manufacturing folder." : null,
+                nomina?.Any[0]?.Attributes["Serie"] == null ? "Without manufacturing series." : null,
+                nomina?.Any[0]?.Attributes["Folio"] == null ? "Without manufacturing folder." : null,
                 CheckedReceipt?.Cfdi == null ? "Missing you in collection path." : null,
-                t?.Count() <= 1 ? string.Format("Does not include the supplementary environment document. {0}", CheckedReceipt?.Reference) : null,
-                i.Any() ? "Another service bulletin is included." : null,
-                d?["TotalOtrosPagos"] == null ? "Does not have selection application." : null,
-                d?["TotalPercepciones"] == null ? "Does not include top group." : null,
-                d?["TotalDeducciones"] == null ? "Does not include deduction list." : null,
-                d?["TotalOtrosPagos"] == null && d?["SubsidioAlEmpleo"] == null ? "It does not include the 008-OtherPayments/002-EmploymentSubsidy reader." : null,
+                complements?.Count() <= 1 ? string.Format("Does not include the supplementary environment document. {0}", CheckedReceipt?.Reference) : null,
+                distinctUuids.Any() ? "Another service bulletin is included." : null,
+                totals?["TotalOtrosPagos"] == null ? "Does not have selection application." : null,
+                totals?["TotalPercepciones"] == null ? "Does not include top group." : null,
+                totals?["TotalDeducciones"] == null ? "Does not include deduction list." : null,
+                totals?["TotalOtrosPagos"] == null && totals?["SubsidioAlEmpleo"] == null ? "It does not include the 008-OtherPayments/002-EmploymentSubsidy reader." : null,
                 CheckedReceipt?.Cfdi?.Complement?.FirstOrDefault(o => o?.Any != null && o.Any.Length > 0 && o.Any[0].Name == "tfd:TimbreFiscalDigital")?.Any[0]?.Attributes["FechaTimbrado"] == null ? "It does not have reader of registration date." : null,
             };
 
-            var s = JoinFindings(new List<string>(p));
-            if (s.Length == r) MessagePrinter.ShowInformation(s);
-            else MessagePrinter.ShowError(s);
+            var text = JoinFindings(new List<string>(findings));
+            if (text.Length == limit) MessagePrinter.ShowInformation(text);
+            else MessagePrinter.ShowError(text);
         }
 
         /// <summary>
