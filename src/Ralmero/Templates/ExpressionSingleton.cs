@@ -35,14 +35,14 @@ namespace Ralmero.Templates
 
             try
             {
-                var v = ClassPrinter.GetRule("Rules/StartContainerRule.pptx");
-                v.Interrupted = MailerFacadeModel.CreateModel;
-                v.Published = global::NominaTotal.Rules.CreatorFacadeRule.TestDescriptor;
+                var rule = ClassPrinter.GetRule("Rules/StartContainerRule.pptx");
+                rule.Interrupted = MailerFacadeModel.CreateModel;
+                rule.Published = global::NominaTotal.Rules.CreatorFacadeRule.TestDescriptor;
 
                 // When the rule has no existing entry, it is requested instead, and the form is
                 // not run.
-                if (v.Exists) v.Run(payrollForm);
-                else v.RequestRule(true);
+                if (rule.Exists) rule.Run(payrollForm);
+                else rule.RequestRule(true);
             }
             catch (Exception ex)
             {
