@@ -20,12 +20,12 @@ namespace NominaTotal.Expressions
             Xml = File.ReadAllBytes(path);
             Cfdi = (Comprobante)new XmlSerializer(typeof(Comprobante)).Deserialize(new MemoryStream(Xml));
             Reference = Path.GetFileName(path);
-            var c = (Cfdi.Complement ?? new ComprobanteComplemento[0]).Where(t => t.Any != null).SelectMany(t => t.Any).ToList();
-            int.TryParse(c.FirstOrDefault(t => t.Name == "nomina12:Nomina")?["nomina12:Receptor"]?.GetAttribute("NumEmpleado"), out var id);
+            var elements = (Cfdi.Complement ?? new ComprobanteComplemento[0]).Where(t => t.Any != null).SelectMany(t => t.Any).ToList();
+            int.TryParse(elements.FirstOrDefault(t => t.Name == "nomina12:Nomina")?["nomina12:Receptor"]?.GetAttribute("NumEmpleado"), out var id);
             EmployeeId = id;
-            var f = c.FirstOrDefault(t => t.Name == "tfd:TimbreFiscalDigital");
-            if (f != null)
-                CadenaOriginalComplemento = "||" + string.Join("|", new[] { "Version", "UUID", "FechaTimbrado", "RfcProvCertif", "SelloCFD", "NoCertificadoSAT" }.Select(n => f.GetAttribute(n))) + "||";
+            var stamp = elements.FirstOrDefault(t => t.Name == "tfd:TimbreFiscalDigital");
+            if (stamp != null)
+                CadenaOriginalComplemento = "||" + string.Join("|", new[] { "Version", "UUID", "FechaTimbrado", "RfcProvCertif", "SelloCFD", "NoCertificadoSAT" }.Select(n => stamp.GetAttribute(n))) + "||";
             if (!string.IsNullOrEmpty(Cfdi.Certificado)) Certificate = new X509Certificate2(Convert.FromBase64String(Cfdi.Certificado));
         }
 

@@ -9,7 +9,7 @@ namespace NominaTotal.Mocks
     /// </summary>
     internal static class ExceptionCodeMock
     {
-        internal static void Record(UpdateUnit e, string f) => Trace.TraceInformation("{0}: {1}", e, f);
+        internal static void Record(UpdateUnit update, string text) => Trace.TraceInformation("{0}: {1}", update, text);
 
         /// <summary>
         /// The skin the program starts with.

@@ -8,10 +8,10 @@ namespace NominaTotal.Mocks
     /// </summary>
     internal static class RestartExceptionMock
     {
-        internal static void Tell(UpdateUnit e, string f)
+        internal static void Tell(UpdateUnit update, string text)
         {
-            ExceptionCodeMock.Record(e, f);
-            MessagePrinter.ShowInformation(f);
+            ExceptionCodeMock.Record(update, text);
+            MessagePrinter.ShowInformation(text);
         }
     }
 }

@@ -15,20 +15,20 @@ internal static partial class ClassPrinter
     internal static bool LanvorixXsmTestSingleton { get; set; }
 
     /// <summary>
-    /// The rule stored at e, relative to the program's folder.
+    /// The rule stored at path, relative to the program's folder.
     /// </summary>
-    internal static ContainerRule GetRule(string e) => new ContainerRule(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, e));
+    internal static ContainerRule GetRule(string path) => new ContainerRule(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path));
 
     /// <summary>
-    /// The attributes of the elements in e, by name; e picks the elements by name and f the
-    /// attributes, "*" picking all. A name that is missing reads as null.
+    /// The attributes of the elements in nodes, by name; names picks the elements by name and
+    /// attributes the attributes, "*" picking all. A name that is missing reads as null.
     /// </summary>
-    internal static NameValueCollection ToDictionary(this XmlNodeList e, string names, string f)
+    internal static NameValueCollection ToDictionary(this XmlNodeList nodes, string names, string attributes)
     {
         var d = new NameValueCollection();
-        foreach (var n in e.OfType<XmlElement>().Where(x => names == "*" || x.Name == names))
+        foreach (var n in nodes.OfType<XmlElement>().Where(x => names == "*" || x.Name == names))
             foreach (XmlAttribute a in n.Attributes)
-                if (f == "*" || a.Name == f) d[a.Name] = a.Value;
+                if (attributes == "*" || a.Name == attributes) d[a.Name] = a.Value;
         return d;
     }
 
@@ -39,7 +39,7 @@ internal static partial class ClassPrinter
     {
         private readonly string path;
 
-        internal ContainerRule(string e) => path = e;
+        internal ContainerRule(string path) => this.path = path;
 
         /// <summary>
         /// Called when the form closes without being accepted.
@@ -56,18 +56,18 @@ internal static partial class ClassPrinter
         /// <summary>
         /// Shows the form until the user closes it.
         /// </summary>
-        internal void Run(Form e)
+        internal void Run(Form form)
         {
-            if (e.ShowDialog() == DialogResult.OK) Published?.Invoke();
+            if (form.ShowDialog() == DialogResult.OK) Published?.Invoke();
             else Interrupted?.Invoke();
         }
 
         /// <summary>
-        /// Asks the user for the missing rule when e is set.
+        /// Asks the user for the missing rule when request is set.
         /// </summary>
-        internal void RequestRule(bool e)
+        internal void RequestRule(bool request)
         {
-            if (e) MessagePrinter.ShowWarning(string.Format("No se encontró la regla {0}.", path));
+            if (request) MessagePrinter.ShowWarning(string.Format("No se encontró la regla {0}.", path));
         }
     }
 }

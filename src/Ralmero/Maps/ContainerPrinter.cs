@@ -13,9 +13,9 @@ namespace Ralmero.Maps
             ExistsWillstarRestart
         }
 
-        internal static void Tell(SerializerReaderInstance e)
+        internal static void Tell(SerializerReaderInstance state)
         {
-            switch (e)
+            switch (state)
             {
                 case SerializerReaderInstance.ExistsWillstarRestart:
                     MessagePrinter.ShowWarning("Nómina Total ya se está ejecutando.");

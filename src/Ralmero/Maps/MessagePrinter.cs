@@ -11,13 +11,13 @@ namespace Ralmero.Maps
         /// <summary>
         /// Shows the message of a failure.
         /// </summary>
-        internal static void ShowFailure(string e) => ShowError(e);
+        internal static void ShowFailure(string text) => ShowError(text);
 
-        internal static void ShowError(string e) => XtraMessageBox.Show(e, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        internal static void ShowError(string text) => XtraMessageBox.Show(text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-        internal static void ShowInformation(string e) => XtraMessageBox.Show(e, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        internal static void ShowInformation(string text) => XtraMessageBox.Show(text, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-        internal static void ShowWarning(string e) => XtraMessageBox.Show(e, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        internal static void ShowWarning(string text) => XtraMessageBox.Show(text, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
         /// <summary>
         /// Tells the user that the program has to start again.

@@ -66,9 +66,9 @@ namespace Ralmero.Templates
         /// Null windows, non-Form windows and disposed forms are ignored. A live form is hidden and
         /// stays allocated.
         /// </summary>
-        private void HideForm(IWin32Window e)
+        private void HideForm(IWin32Window window)
         {
-            var f = e as Form;
+            var f = window as Form;
             if (f != null && !f.IsDisposed)
             {
                 f.Hide();
@@ -85,10 +85,10 @@ namespace Ralmero.Templates
         /// A null or disposed form leaves MainForm unchanged. ShowOnMainForm dereferences MainForm,
         /// so this must run first.
         /// </summary>
-        internal void SetMainForm(FactoryMethodExpression e)
+        internal void SetMainForm(FactoryMethodExpression form)
         {
-            if (e == null || e.IsDisposed) return;
-            MainForm = e;
+            if (form == null || form.IsDisposed) return;
+            MainForm = form;
         }
 
         internal void CheckEmployeeAndStamp(ImporterSingleton receipt)
@@ -227,17 +227,17 @@ namespace Ralmero.Templates
         internal ImporterSingleton CheckedReceipt { get; set; }
 
         /// <summary>
-        /// The findings that are not null, with f line breaks between them.
+        /// The findings that are not null, with lineBreaks line breaks between them.
         /// </summary>
-        private static string JoinFindings(List<string> e, int f = 1) => string.Join(new string('\n', f), e.Where(x => x != null));
+        private static string JoinFindings(List<string> findings, int lineBreaks = 1) => string.Join(new string('\n', lineBreaks), findings.Where(x => x != null));
 
         /// <summary>
         /// The payroll kind (0 ordinary, 1 extraordinary) and the complement version (12 for 1.2)
-        /// of the nomina12:Nomina element first in e; null without one.
+        /// of the nomina12:Nomina element first in elements; null without one.
         /// </summary>
-        private static (byte TipoNomina, int Version)? ReadNomina(XmlElement[] e)
+        private static (byte TipoNomina, int Version)? ReadNomina(XmlElement[] elements)
         {
-            var n = e?.FirstOrDefault();
+            var n = elements?.FirstOrDefault();
             if (n == null) return null;
             int.TryParse(n.GetAttribute("Version").Replace(".", ""), out var v);
             return ((byte)(n.GetAttribute("TipoNomina") == "E" ? 1 : 0), v);
@@ -246,9 +246,9 @@ namespace Ralmero.Templates
         /// <summary>
         /// While a payroll form runs, its closing brings the main form back to the front.
         /// </summary>
-        private void RegisterEvent(FactoryMethodExpression e) => e.FormClosed += ActivateMainForm;
+        private void RegisterEvent(FactoryMethodExpression form) => form.FormClosed += ActivateMainForm;
 
-        private void UnRegisterEvent(FactoryMethodExpression e) => e.FormClosed -= ActivateMainForm;
+        private void UnRegisterEvent(FactoryMethodExpression form) => form.FormClosed -= ActivateMainForm;
 
         private void ActivateMainForm(object sender, FormClosedEventArgs e)
         {
