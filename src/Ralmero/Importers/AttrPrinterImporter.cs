@@ -48,7 +48,7 @@ namespace Ralmero.Importers
                 checks.CheckPayroll();
                 checks.CheckComplements();
             }
-            catch (Exception ex) { MessagePrinter.ShowFailure(ex.Message); }
+            catch (Exception ex) { MessagePrinter.ShowError(ex.Message); }
         }
     }
 }

@@ -8,11 +8,6 @@ namespace Ralmero.Maps
     /// </summary>
     internal static class MessagePrinter
     {
-        /// <summary>
-        /// Shows the message of a failure.
-        /// </summary>
-        internal static void ShowFailure(string text) => ShowError(text);
-
         internal static void ShowError(string text) => XtraMessageBox.Show(text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
         internal static void ShowInformation(string text) => XtraMessageBox.Show(text, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);

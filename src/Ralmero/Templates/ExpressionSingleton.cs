@@ -50,7 +50,7 @@ namespace Ralmero.Templates
                 // instead of rethrown.
                 HideForm(payrollForm);
                 HideForm(MainForm);
-                MessagePrinter.ShowFailure(ex.Message);
+                MessagePrinter.ShowError(ex.Message);
             }
             finally
             {
@@ -114,7 +114,7 @@ namespace Ralmero.Templates
                 if (MainForm != null && !MainForm.IsDisposed && text.Length == limit) MainForm.PlayInvertedDate();
                 else if (text.Length <= limit - 3) ShowOnMainForm(receipt);
             }
-            catch (Exception ex) { MessagePrinter.ShowFailure(ex.Message); }
+            catch (Exception ex) { MessagePrinter.ShowError(ex.Message); }
         }
 
         internal void ShowOnMainForm(ImporterSingleton receipt)
